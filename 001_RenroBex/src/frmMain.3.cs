@@ -1,0 +1,413 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml.Serialization;
+using System.IO;
+using System.Text;
+using System.Data.OleDb;
+
+namespace RenroBex
+{
+    public partial class frmMain : Form
+    {
+        #region Player Database Format
+        private void FormatPlayerDB()
+        {
+            dataGridView1.ReadOnly = true;
+            dataGridView1.MultiSelect = false;
+            dataGridView1.Font = new Font("Arial", 10);
+
+            dataGridView1.Columns["ID"].ReadOnly = true;
+            dataGridView1.Columns["ID"].Width = 56;
+            dataGridView1.Columns["ID"].HeaderCell.Value = "PID";
+            dataGridView1.Columns["ID"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dataGridView1.Columns["ID"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dataGridView1.Columns["ID"].SortMode = DataGridViewColumnSortMode.NotSortable;
+
+            dataGridView1.Columns["CardNameOne"].Visible = false;
+            dataGridView1.Columns["CardNameTwo"].Visible = false;
+            dataGridView1.Columns["IsPitcher"].Visible = false;
+            dataGridView1.Columns["Bats"].Visible = false;
+            dataGridView1.Columns["Throws"].Visible = false;
+
+            dataGridView1.Columns["ShortName"].ReadOnly = true;
+            dataGridView1.Columns["ShortName"].Width = 240;
+            dataGridView1.Columns["ShortName"].HeaderCell.Value = "Name";
+            dataGridView1.Columns["ShortName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView1.Columns["ShortName"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView1.Columns["ShortName"].SortMode = DataGridViewColumnSortMode.NotSortable;
+
+            dataGridView1.Columns["TID"].Visible = false;
+
+            dataGridView1.Columns["Team"].ReadOnly = true;
+            dataGridView1.Columns["Team"].Width = 136;
+            dataGridView1.Columns["Team"].HeaderCell.Value = "Team";
+            dataGridView1.Columns["Team"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView1.Columns["Team"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView1.Columns["Team"].SortMode = DataGridViewColumnSortMode.NotSortable;
+
+        }
+        private void FormatExistingPlayerDB()
+        {
+            dataGridView2.ReadOnly = true;
+            dataGridView2.MultiSelect = false;
+            dataGridView2.Font = new Font("Arial", 10);
+
+            dataGridView2.Columns["ID"].ReadOnly = true;
+            dataGridView2.Columns["ID"].Width = 56;
+            dataGridView2.Columns["ID"].HeaderCell.Value = "PID";
+            dataGridView2.Columns["ID"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dataGridView2.Columns["ID"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dataGridView2.Columns["ID"].SortMode = DataGridViewColumnSortMode.NotSortable;
+
+            dataGridView2.Columns["CardNameOne"].Visible = false;
+            dataGridView2.Columns["CardNameTwo"].Visible = false;
+            dataGridView2.Columns["IsPitcher"].Visible = false;
+            dataGridView2.Columns["Bats"].Visible = false;
+            dataGridView2.Columns["Throws"].Visible = false;
+
+            dataGridView2.Columns["ShortName"].ReadOnly = true;
+            dataGridView2.Columns["ShortName"].Width = 240;
+            dataGridView2.Columns["ShortName"].HeaderCell.Value = "Name";
+            dataGridView2.Columns["ShortName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView2.Columns["ShortName"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView2.Columns["ShortName"].SortMode = DataGridViewColumnSortMode.NotSortable;
+
+            dataGridView2.Columns["TID"].Visible = false;
+
+            dataGridView2.Columns["Team"].ReadOnly = true;
+            dataGridView2.Columns["Team"].Width = 136;
+            dataGridView2.Columns["Team"].HeaderCell.Value = "Team";
+            dataGridView2.Columns["Team"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView2.Columns["Team"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridView2.Columns["Team"].SortMode = DataGridViewColumnSortMode.NotSortable;
+
+        }
+
+        #endregion
+
+        private void DefaultPlayerCard()
+        {
+            if (rbTwoColumn.Checked == true)
+            {
+                dtGrdVwCard[1, 0].Value = "0"; dtGrdVwCard[3, 0].Value = "1";
+                dtGrdVwCard[1, 1].Value = "25"; dtGrdVwCard[2, 1].Value = "E"; dtGrdVwCard[3, 1].Value = "6";
+                dtGrdVwCard[1, 2].Value = "14"; dtGrdVwCard[3, 2].Value = "6";
+                dtGrdVwCard[1, 3].Value = "43"; dtGrdVwCard[2, 3].Value = "E"; dtGrdVwCard[3, 3].Value = "6";
+                dtGrdVwCard[1, 4].Value = "10"; dtGrdVwCard[3, 4].Value = "1";
+                dtGrdVwCard[1, 5].Value = "28"; dtGrdVwCard[3, 5].Value = "6";
+                dtGrdVwCard[1, 6].Value = "30"; dtGrdVwCard[3, 6].Value = "6";
+                dtGrdVwCard[1, 7].Value = "8"; dtGrdVwCard[3, 7].Value = "1";
+                dtGrdVwCard[1, 8].Value = "32"; dtGrdVwCard[3, 8].Value = "6";
+                dtGrdVwCard[1, 9].Value = "13"; dtGrdVwCard[3, 9].Value = "6";
+                dtGrdVwCard[1, 10].Value = "9"; dtGrdVwCard[2, 10].Value = "s"; dtGrdVwCard[3, 10].Value = "1";
+                dtGrdVwCard[1, 11].Value = "29"; dtGrdVwCard[3, 11].Value = "6";
+
+                dtGrdVwCard[5, 0].Value = "14"; dtGrdVwCard[7, 0].Value = "1";
+                dtGrdVwCard[5, 1].Value = "26"; dtGrdVwCard[7, 1].Value = "6";
+                dtGrdVwCard[5, 2].Value = "7"; dtGrdVwCard[7, 2].Value = "1";
+                dtGrdVwCard[5, 3].Value = "44"; dtGrdVwCard[6, 3].Value = "E"; dtGrdVwCard[7, 3].Value = "6";
+                dtGrdVwCard[5, 4].Value = "40"; dtGrdVwCard[7, 4].Value = "1";
+                dtGrdVwCard[5, 5].Value = "33"; dtGrdVwCard[6, 5].Value = "E"; dtGrdVwCard[7, 5].Value = "6";
+                dtGrdVwCard[5, 6].Value = "28"; dtGrdVwCard[7, 6].Value = "6";
+                dtGrdVwCard[5, 7].Value = "13"; dtGrdVwCard[7, 7].Value = "1";
+                dtGrdVwCard[5, 8].Value = "29"; dtGrdVwCard[7, 8].Value = "6";
+                dtGrdVwCard[5, 9].Value = "8"; dtGrdVwCard[7, 9].Value = "1";
+                dtGrdVwCard[5, 10].Value = "14"; dtGrdVwCard[7, 10].Value = "6";
+                dtGrdVwCard[5, 11].Value = "13"; dtGrdVwCard[7, 11].Value = "6";
+
+                dtGrdVwCard[9, 0].Value = "9"; dtGrdVwCard[10, 0].Value = "c"; dtGrdVwCard[11, 0].Value = "1";
+                dtGrdVwCard[9, 1].Value = "27"; dtGrdVwCard[11, 1].Value = "6";
+                dtGrdVwCard[9, 2].Value = "16"; dtGrdVwCard[11, 2].Value = "6";
+                dtGrdVwCard[9, 3].Value = "45"; dtGrdVwCard[10, 3].Value = "E"; dtGrdVwCard[11, 3].Value = "6";
+                dtGrdVwCard[9, 4].Value = "8"; dtGrdVwCard[11, 4].Value = "1";
+                dtGrdVwCard[9, 5].Value = "34"; dtGrdVwCard[10, 5].Value = "E"; dtGrdVwCard[11, 5].Value = "6";
+                dtGrdVwCard[9, 6].Value = "13"; dtGrdVwCard[11, 6].Value = "2";
+                dtGrdVwCard[9, 7].Value = "12"; dtGrdVwCard[10, 7].Value = "E"; dtGrdVwCard[11, 7].Value = "2";
+                dtGrdVwCard[9, 8].Value = "32"; dtGrdVwCard[11, 8].Value = "6";
+                dtGrdVwCard[9, 9].Value = "13"; dtGrdVwCard[11, 9].Value = "2";
+                dtGrdVwCard[9, 10].Value = "35"; dtGrdVwCard[10, 10].Value = "E"; dtGrdVwCard[11, 10].Value = "6";
+                dtGrdVwCard[9, 11].Value = "0"; dtGrdVwCard[11, 11].Value = "1";
+            }
+            else
+            {
+                dtGrdVwCard[1, 0].Value = "5";
+                dtGrdVwCard[1, 1].Value = "25"; dtGrdVwCard[2, 1].Value = "E";
+                dtGrdVwCard[1, 2].Value = "14";
+                dtGrdVwCard[1, 3].Value = "43"; dtGrdVwCard[2, 3].Value = "E";
+                dtGrdVwCard[1, 4].Value = "8";
+                dtGrdVwCard[1, 5].Value = "28";
+                dtGrdVwCard[1, 6].Value = "30";
+                dtGrdVwCard[1, 7].Value = "7";
+                dtGrdVwCard[1, 8].Value = "26";
+                dtGrdVwCard[1, 9].Value = "13";
+                dtGrdVwCard[1, 10].Value = "8";
+                dtGrdVwCard[1, 11].Value = "30";
+
+                dtGrdVwCard[4, 0].Value = "9"; dtGrdVwCard[5, 0].Value = "s";
+                dtGrdVwCard[4, 1].Value = "26";
+                dtGrdVwCard[4, 2].Value = "6";
+                dtGrdVwCard[4, 3].Value = "44"; dtGrdVwCard[5, 3].Value = "E";
+                dtGrdVwCard[4, 4].Value = "37";
+                dtGrdVwCard[4, 5].Value = "33"; dtGrdVwCard[5, 5].Value = "E";
+                dtGrdVwCard[4, 6].Value = "24";
+                dtGrdVwCard[4, 7].Value = "22";
+                dtGrdVwCard[4, 8].Value = "29";
+                dtGrdVwCard[4, 9].Value = "7";
+                dtGrdVwCard[4, 10].Value = "14";
+                dtGrdVwCard[4, 11].Value = "29";
+
+                dtGrdVwCard[7, 0].Value = "9"; dtGrdVwCard[8, 0].Value = "c";
+                dtGrdVwCard[7, 1].Value = "27";
+                dtGrdVwCard[7, 2].Value = "20";
+                dtGrdVwCard[7, 3].Value = "45"; dtGrdVwCard[8, 3].Value = "E";
+                dtGrdVwCard[7, 4].Value = "8";
+                dtGrdVwCard[7, 5].Value = "32";
+                dtGrdVwCard[7, 6].Value = "41";
+                dtGrdVwCard[7, 7].Value = "12"; dtGrdVwCard[8, 7].Value = "E";
+                dtGrdVwCard[7, 8].Value = "31";
+                dtGrdVwCard[7, 9].Value = "13";
+                dtGrdVwCard[7, 10].Value = "35"; dtGrdVwCard[8, 10].Value = "E";
+                dtGrdVwCard[7, 11].Value = "1";
+            }
+        }
+
+        private string GetResults()
+        {
+            StringBuilder sResult = new StringBuilder();
+
+            if (rbTwoColumn.Checked == true)
+            {
+                // All the Singles
+                for (int i = 0; i < 12; i++)
+                {
+                    sResult.Append(string.Format(@"{0} {1} {2},", Convert.ToString(dtGrdVwCard[1, i].Value),
+                                                                  Convert.ToString(dtGrdVwCard[2, i].Value) == "" ? "-" : Convert.ToString(dtGrdVwCard[2, i].Value),
+                                                                  Convert.ToString(dtGrdVwCard[3, i].Value)));
+                }
+                // All the Doubles
+                for (int i = 0; i < 12; i++)
+                {
+                    sResult.Append(string.Format(@"{0} {1} {2},", Convert.ToString(dtGrdVwCard[5, i].Value),
+                                                                  Convert.ToString(dtGrdVwCard[6, i].Value) == "" ? "-" : Convert.ToString(dtGrdVwCard[6, i].Value),
+                                                                  Convert.ToString(dtGrdVwCard[7, i].Value)));
+                }
+                // All the Triples
+                for (int i = 0; i < 12; i++)
+                {
+                    if (i != 11)
+                    {
+                        sResult.Append(string.Format(@"{0} {1} {2},", Convert.ToString(dtGrdVwCard[9, i].Value),
+                                                                       Convert.ToString(dtGrdVwCard[10, i].Value) == "" ? "-" : Convert.ToString(dtGrdVwCard[10, i].Value),
+                                                                       Convert.ToString(dtGrdVwCard[11, i].Value)));
+                    }
+                    else
+                    {
+                        sResult.Append(string.Format(@"{0} {1} {2}", Convert.ToString(dtGrdVwCard[9, i].Value),
+                                                                       Convert.ToString(dtGrdVwCard[10, i].Value) == "" ? "-" : Convert.ToString(dtGrdVwCard[10, i].Value),
+                                                                       Convert.ToString(dtGrdVwCard[11, i].Value)));
+                    }
+                }
+
+            }
+            else
+            {
+                // All the Singles
+                for (int i = 0; i < 12; i++)
+                {
+                    sResult.Append(string.Format(@"{0}{1},", Convert.ToString(dtGrdVwCard[1, i].Value),
+                                                             Convert.ToString(dtGrdVwCard[2, i].Value) == "" ? "" : " " + Convert.ToString(dtGrdVwCard[2, i].Value)));
+                }
+                // All the Doubles
+                for (int i = 0; i < 12; i++)
+                {
+                    sResult.Append(string.Format(@"{0}{1},", Convert.ToString(dtGrdVwCard[4, i].Value),
+                                                             Convert.ToString(dtGrdVwCard[5, i].Value) == "" ? "" : " " + Convert.ToString(dtGrdVwCard[5, i].Value)));
+                }
+                // All the Triples
+                for (int i = 0; i < 12; i++)
+                {
+                    if (i != 11)
+                    {
+                        sResult.Append(string.Format(@"{0}{1},", Convert.ToString(dtGrdVwCard[7, i].Value),
+                                                                 Convert.ToString(dtGrdVwCard[8, i].Value) == "" ? "" : " " + Convert.ToString(dtGrdVwCard[8, i].Value)));
+                    }
+                    else
+                    {
+                        sResult.Append(string.Format(@"{0}{1}", Convert.ToString(dtGrdVwCard[7, i].Value),
+                                                                Convert.ToString(dtGrdVwCard[8, i].Value) == "" ? "" : " " + Convert.ToString(dtGrdVwCard[8, i].Value)));
+                    }
+                }
+            }
+
+            return sResult.ToString();
+        }
+
+        private Boolean AddToAccessDB()
+        {
+            Boolean bResult = false;
+            int iInsertedPID = 0;
+            Boolean bFirstRow = true;
+
+            string sConnString = string.Format(@"Provider={0};Data Source={1};Jet OLEDB:Engine type=5;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;", C_PROVIDER_NAME, FDBLocation);
+
+            OleDbConnection cnn = new OleDbConnection(sConnString);
+
+            cnn.Open();
+            OleDbCommand aCommand = new OleDbCommand();
+            OleDbTransaction aTransaction = null;
+
+            // Start a local transaction
+            aTransaction = cnn.BeginTransaction(IsolationLevel.ReadCommitted);
+            // Assign connection and transaction objects to the Command object
+            aCommand.Connection = cnn;
+            aCommand.Transaction = aTransaction;
+
+            try
+            {
+                aCommand.CommandText = "INSERT INTO Player (PlayerID, ShortName, CardNameOne, CardNameTwo, Bats, Throws, IsPitcher) " +
+                       "VALUES(@pPID, @pSN, @pNOne, @pNTwo, @pB, @pT, @pIsP);";
+                foreach (DataRow drPlayer in dtAddPlayerToDB.Rows)
+                {
+                    aCommand.Parameters.Clear();
+                    aCommand.Parameters.AddWithValue("@pPID", drPlayer["ID"]);
+                    if (bFirstRow == true)
+                    {
+                        iInsertedPID = Convert.ToInt32(drPlayer["ID"]);
+                        bFirstRow = false;
+                    }
+                    aCommand.Parameters.AddWithValue("@pSN", drPlayer["ShortName"]);
+                    aCommand.Parameters.AddWithValue("@pNOne", drPlayer["CardNameOne"]);
+                    aCommand.Parameters.AddWithValue("@pNTwo", drPlayer["CardNameTwo"]);
+                    aCommand.Parameters.AddWithValue("@pB", drPlayer["Bats"]);
+                    aCommand.Parameters.AddWithValue("@pT", drPlayer["Throws"]);
+                    aCommand.Parameters.AddWithValue("@pIsP", drPlayer["IsPitcher"]);
+                    aCommand.ExecuteNonQuery();
+                }
+                aCommand.CommandText = "INSERT INTO PlayerTeam (PlayerID, TeamID, OnActiveRoster) " +
+                       "VALUES(@pPID, @pTID, -1);";
+                foreach (DataRow drPlayer in dtAddPlayerToDB.Rows)
+                {
+                    aCommand.Parameters.Clear();
+                    aCommand.Parameters.AddWithValue("@pPID", drPlayer["ID"]);
+                    aCommand.Parameters.AddWithValue("@pTID", drPlayer["TID"]);
+                    aCommand.ExecuteNonQuery();
+                }
+                aCommand.CommandText = string.Format(@"INSERT into PlayerTeamBefore (PlayerID, TeamID, OnActiveRoster) Select PlayerID, TeamID, OnActiveRoster from PlayerTeam where PlayerTeam.PlayerID >= {0}", iInsertedPID);
+                aCommand.ExecuteNonQuery();
+
+                aTransaction.Commit();
+                bResult = true;
+            }
+            catch (Exception ex)
+            {
+                bResult = false;
+
+                // Attempt to roll back the transaction.
+                try
+                {
+                    aTransaction.Rollback();
+                }
+                catch (OleDbException exRollback)
+                {
+                    if (aTransaction.Connection != null)
+                    {
+                        MessageBox.Show("Error: " + exRollback.GetType(), "Rollback Error");
+                    }
+                }
+
+                MessageBox.Show("Error: " + ex.GetType(), "DB Error");
+            }
+            finally
+            {
+                aCommand.Dispose();
+                cnn.Close();
+            }
+
+            return bResult;
+        }
+
+        private Boolean CheckForExistingSCXFile(string sFilePathName)
+        {
+            if (File.Exists(sFilePathName))
+            {
+                GetSeasonSpecficData();
+                fullVTables = null;
+                FileStream aFile = new FileStream(sFilePathName, FileMode.Open);
+                BinaryFormatter binFormat = new BinaryFormatter();
+                try
+                {
+                    fullVTables = (DataSet)binFormat.Deserialize(aFile);
+
+                    if (FNP3Year == 1111)
+                    {
+                        dataGridView3.DataSource = fullVTables.Tables[1];
+                        dataGridView4.DataSource = fullVTables.Tables[0];
+                    }
+                    else
+                    {
+                        int mod = FNP3Year - ((FNP3Year / 10) * 10);
+                        int[] OneTwoThree;
+                        if (mod % 3 == 0)
+                        {
+                            OneTwoThree = meltenexABC.GetAlice();
+                            foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
+                            {
+                                drPlayerStats["ID"] = OneTwoThree[(int)drPlayerStats["ID"]];
+
+                                string tempPosBefore = (string)drPlayerStats["Positions"];
+                                drPlayerStats["Positions"] = UnPositions(tempPosBefore);
+                                string tempPRNBefore = (string)drPlayerStats["strResult"];
+                                drPlayerStats["strResult"] = UnPRN(tempPRNBefore);
+                            }
+                        }
+                        else if (mod % 3 == 1)
+                        {
+                            OneTwoThree = meltenexABC.GetBetty();
+                            foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
+                            {
+                                drPlayerStats["ID"] = OneTwoThree[(int)drPlayerStats["ID"]];
+
+                                string tempPosBefore = (string)drPlayerStats["Positions"];
+                                drPlayerStats["Positions"] = UnPositions(tempPosBefore);
+                                string tempPRNBefore = (string)drPlayerStats["strResult"];
+                                drPlayerStats["strResult"] = UnPRN(tempPRNBefore);
+                            }
+                        }
+                        else if (mod % 3 == 2)
+                        {
+                            OneTwoThree = meltenexABC.GetCharly();
+                            foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
+                            {
+                                drPlayerStats["ID"] = OneTwoThree[(int)drPlayerStats["ID"]];
+
+                                string tempPosBefore = (string)drPlayerStats["Positions"];
+                                drPlayerStats["Positions"] = UnPositions(tempPosBefore);
+                                string tempPRNBefore = (string)drPlayerStats["strResult"];
+                                drPlayerStats["strResult"] = UnPRN(tempPRNBefore);
+                            }
+                        }
+
+                        dataGridView3.DataSource = fullVTables.Tables[2];
+                        dataGridView4.DataSource = fullVTables.Tables[1];
+                    }
+
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Bad scx File");
+                }
+                finally
+                {
+                    aFile.Close();
+                }
+            }
+
+            return false;
+        }
+    }
+}
