@@ -9,7 +9,7 @@ using System.IO;
 
 using System.Data.OleDb;
 
-using EditCardClasses;
+using static RenroBex.EditCardClasses;
 #endregion
 
 namespace RenroBex

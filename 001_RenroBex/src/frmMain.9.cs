@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
-using SK16Lib;
 
 namespace RenroBex
 {

@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Permissions;
-using EditCardClasses;
+using static RenroBex.EditCardClasses;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 

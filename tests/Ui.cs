@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NPIIICard.Tests
+{
+    /// <summary>Drives the program's forms the way a user does, on the test's own thread.</summary>
+    static class Ui
+    {
+        /// <summary>The program keeps its season files beside Application.ExecutablePath.</summary>
+        public static string ExeFolder { get { return Path.GetDirectoryName(Application.ExecutablePath); } }
+
+        /// <summary>Each message box closed by <see cref="Run"/>, as "caption|text".</summary>
+        public static readonly List<string> Boxes = new List<string>();
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Makes NPIII_{name}.mdb beside the executable from stubs/season.sql.</summary>
+        public static string MakeSeason(string name)
+        {
+            string file = "NPIII_" + name + ".mdb";
+            string path = Path.Combine(ExeFolder, file);
+            File.Delete(path);
+            Process p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + path + "\"") { UseShellExecute = false, RedirectStandardInput = true });
+            p.StandardInput.Write(File.ReadAllText(SeasonSql));
+            p.StandardInput.Close();
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+            return file;
+        }
+
+        public static void DeleteSeasons()
+        {
+            foreach (string f in Directory.GetFiles(ExeFolder, "NPIII_*.mdb")) File.Delete(f);
+        }
+
+        static string SeasonSql
+        {
+            get
+            {
+                string dir = ExeFolder;
+                while (!File.Exists(Path.Combine(dir, "stubs", "season.sql"))) dir = Path.GetDirectoryName(dir);
+                return Path.Combine(dir, "stubs", "season.sql");
+            }
+        }
+
+        /// <summary>
+        /// Runs the action while a timer closes each message box that opens, recording it, and
+        /// then runs each step once no message box is open, one step a tick.
+        /// </summary>
+        public static void Run(Action action, params Action[] steps)
+        {
+            Boxes.Clear();
+            int next = 0;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name != "MessageBoxForm") continue;
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Boxes.Add(f.Text + "|" + text.GetValue(f));
+                    f.Close();
+                    return;
+                }
+                if (next < steps.Length) steps[next++]();
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>Starts the program at EvsaRo.Program.Main with the given arguments.</summary>
+        public static void Main(params string[] args)
+        {
+            MethodInfo main = typeof(EvsaRo.frmMain).Assembly.EntryPoint;
+            main.Invoke(null, main.GetParameters().Length == 0 ? null : new object[] { args });
+        }
+
+        public static Form OpenForm(string typeName)
+        {
+            foreach (Form f in Application.OpenForms) if (f.GetType().FullName == typeName) return f;
+            return null;
+        }
+    }
+}
