@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,7 +62,9 @@ namespace NPIIICard.Tests
         {
             Boxes.Clear();
             int next = 0;
-            Timer timer = new Timer { Interval = 50 };
+            Exception failed = null;
+            bool busy = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
@@ -72,11 +75,27 @@ namespace NPIIICard.Tests
                     f.Close();
                     return;
                 }
-                if (next < steps.Length) steps[next++]();
+                // A step runs outside the tick, so that the timer can close the message box it opens.
+                if (next >= steps.Length || busy) return;
+                busy = true;
+                Action step = steps[next++];
+                SynchronizationContext.Current.Post(delegate
+                {
+                    try { step(); }
+                    catch (Exception ex)
+                    {
+                        // A failed step closes the forms so that the action returns, then fails the test.
+                        failed = ex;
+                        next = steps.Length;
+                        for (int i = Application.OpenForms.Count - 1; i >= 0; i--) Application.OpenForms[i].Close();
+                    }
+                    finally { busy = false; }
+                }, null);
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null) throw new Exception("A step failed", failed);
         }
 
         /// <summary>Starts the program at EvsaRo.Program.Main with the given arguments.</summary>
@@ -84,6 +103,31 @@ namespace NPIIICard.Tests
         {
             MethodInfo main = typeof(EvsaRo.frmMain).Assembly.EntryPoint;
             main.Invoke(null, main.GetParameters().Length == 0 ? null : new object[] { args });
+        }
+
+        /// <summary>Shows the form under its own message loop and runs the steps in it; the last closes it.</summary>
+        public static void Show(Form form, params Action[] steps)
+        {
+            Action[] all = new Action[steps.Length + 1];
+            steps.CopyTo(all, 0);
+            all[steps.Length] = form.Close;
+            Run(() => Application.Run(form), all);
+        }
+
+        /// <summary>Raises a control's protected On* event method, as the user's key or focus would.</summary>
+        public static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>The first value of a query on a season file beside the executable.</summary>
+        public static object Query(string file, string sql)
+        {
+            using (var conn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Path.Combine(ExeFolder, file)))
+            {
+                conn.Open();
+                using (var cmd = new Mono.Data.Sqlite.SqliteCommand(sql, conn)) return cmd.ExecuteScalar();
+            }
         }
 
         public static Form OpenForm(string typeName)

@@ -10,7 +10,7 @@ namespace EvsaRo
         /// The main entry point for the application.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -85,7 +85,11 @@ namespace EvsaRo
             }
             //#############################################################
 
-            Application.Run(new frmMain(sMDBList));
+            // An .scx path as the argument opens the card editor on the chosen season.
+            if (args.Length > 0)
+                Application.Run(new RenroBex.frmMain(sMDBList, args[0]));
+            else
+                Application.Run(new frmMain(sMDBList));
         }
     }
 }
