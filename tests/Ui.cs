@@ -20,6 +20,9 @@ namespace NPIIICard.Tests
         /// <summary>Each message box closed by <see cref="Run"/>, as "caption|text".</summary>
         public static readonly List<string> Boxes = new List<string>();
 
+        /// <summary>Captions of message boxes that <see cref="Run"/> answers OK instead of closing; cleared when Run ends.</summary>
+        public static readonly List<string> AnswerOk = new List<string>();
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];
@@ -55,6 +58,30 @@ namespace NPIIICard.Tests
         }
 
         /// <summary>
+        /// Writes a sample .scx for the season year (players 1-3, 2 a pitcher) with stubs/scx/MakeScx.cs,
+        /// built once by mcs as the README does; returns its full path.
+        /// </summary>
+        public static string MakeScx(int year, string file)
+        {
+            string exe = Path.Combine(ExeFolder, "MakeScx.exe"), root = Path.GetDirectoryName(Path.GetDirectoryName(SeasonSql));
+            string src = Path.Combine(root, "stubs", "scx", "MakeScx.cs");
+            if (File.GetLastWriteTime(exe) < File.GetLastWriteTime(src))
+                Exec("mcs", "-out:\"" + exe + "\" -r:System.Data.dll -r:System.Xml.dll \"" + src
+                    + "\" \"" + Path.Combine(root, "001_RenroBex", "src", "meltenexABC.cs") + "\"");
+            string path = Path.Combine(ExeFolder, file);
+            Exec("mono", "\"" + exe + "\" " + year + " \"" + path + "\"");
+            return path;
+        }
+
+        static void Exec(string program, string args)
+        {
+            Process p = Process.Start(new ProcessStartInfo(program, args) { UseShellExecute = false, RedirectStandardOutput = true });
+            p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            Assert.Equal(0, p.ExitCode);
+        }
+
+        /// <summary>
         /// Runs the action while a timer closes each message box that opens, recording it, and
         /// then runs each step once no message box is open, one step a tick.
         /// </summary>
@@ -72,7 +99,7 @@ namespace NPIIICard.Tests
                     if (f.GetType().Name != "MessageBoxForm") continue;
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Boxes.Add(f.Text + "|" + text.GetValue(f));
-                    f.Close();
+                    if (AnswerOk.Contains(f.Text)) f.DialogResult = DialogResult.OK; else f.Close();
                     return;
                 }
                 // A step runs outside the tick, so that the timer can close the message box it opens.
@@ -94,7 +121,7 @@ namespace NPIIICard.Tests
             };
             timer.Start();
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); AnswerOk.Clear(); }
             if (failed != null) throw new Exception("A step failed", failed);
         }
 

@@ -209,9 +209,8 @@ namespace RenroBex
                 rbOFM.Checked = true;
             else if (s[0].StartsWith("C"))
                 rbCM.Checked = true;
-
-            // Every entry, including the main one, also ticks its fielding box.
-            CheckFieldingBoxes(positions);
+            else if (s[0].Equals("DH"))
+                rbDHM.Checked = true;
 
             // CanPitch holds at least eight colon-separated fields: start grade, start Q, relief
             // grade, relief Q, K code, control code, HR and DP. A non-empty value ticks the
@@ -299,6 +298,9 @@ namespace RenroBex
                         break;
                 }
             }
+            // Every entry, including the main one, also ticks its fielding box. This comes after
+            // the CanPitch block, whose ticking of the pitcher box would reset the P rating.
+            CheckFieldingBoxes(positions);
             // For a main-position pitcher, the pitcher table overrides anything filled from
             // CanPitch. That table needs a row for this ID.
             if (chkBxP.Checked && rbPitcherM.Checked)
