@@ -45,22 +45,6 @@ namespace NPIIICard.Tests
 
         void Click(string button) { C<Button>(button).PerformClick(); }
 
-        /// <summary>
-        /// Types into a card cell and leaves it; returns the cell's value once it is validated.
-        /// (Mono's DataGridView then stores the typed text over what CellValidating wrote.)
-        /// </summary>
-        string Edit(int col, int row, string text)
-        {
-            string seen = null;
-            DataGridViewCellEventHandler validated = (s, e) => seen = Convert.ToString(Card[e.ColumnIndex, e.RowIndex].Value);
-            Card.CellValidated += validated;
-            Card.CurrentCell = Card[col, row];
-            Card.BeginEdit(true);
-            Card.EditingControl.Text = text;
-            Card.CurrentCell = Card[col == 1 ? 5 : 1, row];
-            Card.CellValidated -= validated;
-            return seen;
-        }
 
         [Fact]
         public void OpeningAFreshSeasonCreatesTheCustomTablesAndShowsTheSeason()
@@ -84,12 +68,12 @@ namespace NPIIICard.Tests
         {
             Ui.Show(form, () =>
             {
-                Assert.Equal("??", Edit(1, 0, "46"));
-                Assert.Equal("??", Edit(3, 0, "0"));       // no 0 in a range column of a two-column card
-                Assert.Equal("12", Edit(1, 2, "123"));
-                Assert.Equal("??", Edit(1, 2, ""));
-                Assert.Equal("E", Edit(2, 2, "e"));
-                Assert.Equal("", Edit(2, 3, "x"));
+                Assert.Equal("??", Ui.Edit(Card, 1, 0, "46"));
+                Assert.Equal("??", Ui.Edit(Card, 3, 0, "0"));       // no 0 in a range column of a two-column card
+                Assert.Equal("12", Ui.Edit(Card, 1, 2, "123"));
+                Assert.Equal("??", Ui.Edit(Card, 1, 2, ""));
+                Assert.Equal("E", Ui.Edit(Card, 2, 2, "e"));
+                Assert.Equal("", Ui.Edit(Card, 2, 3, "x"));
             });
         }
 

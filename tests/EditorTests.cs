@@ -76,19 +76,6 @@ namespace NPIIICard.Tests
             return string.Join("|", Array.ConvertAll(t.Select(), r => Convert.ToString(r[column])));
         }
 
-        /// <summary>Types into a card cell and leaves it; returns the cell's value once it is validated.</summary>
-        string Edit(int col, int row, string text)
-        {
-            string seen = null;
-            DataGridViewCellEventHandler validated = (s, e) => seen = Convert.ToString(Card[e.ColumnIndex, e.RowIndex].Value);
-            Card.CellValidated += validated;
-            Card.CurrentCell = Card[col, row];
-            Card.BeginEdit(true);
-            Card.EditingControl.Text = text;
-            Card.CurrentCell = Card[col == 1 ? 5 : 1, row];
-            Card.CellValidated -= validated;
-            return seen;
-        }
 
         [Fact]
         public void StartWithAnScxOpensTheEditorOnTheUnscrambledCardsAndTheAddedPlayers()
@@ -236,9 +223,9 @@ namespace NPIIICard.Tests
             AddCards(season);
             Open(Ui.MakeScx(1987, "Edit.scx"), () =>
             {
-                Assert.Equal("??", Edit(1, 0, "46"));
-                Assert.Equal("??", Edit(3, 0, "0"));
-                Assert.Equal("s", Edit(2, 1, "s"));
+                Assert.Equal("??", Ui.Edit(Card, 1, 0, "46"));
+                Assert.Equal("??", Ui.Edit(Card, 3, 0, "0"));
+                Assert.Equal("s", Ui.Edit(Card, 2, 1, "s"));
                 Card.CurrentCell = Card[2, 0];
                 Card.BeginEdit(true);
                 KeyPressEventArgs ecs = new KeyPressEventArgs('C');
@@ -297,7 +284,7 @@ namespace NPIIICard.Tests
             {
                 C<TextBox>("txtBxFName").Text = "Tommy";
                 C<TextBox>("txtBxJumpRating").Text = "4/6";
-                Edit(1, 1, "31");
+                Ui.Edit(Card, 1, 1, "31");
                 Click("btnSaveEdit");
             }, () =>
             {
@@ -326,7 +313,7 @@ namespace NPIIICard.Tests
             Open(scx, () =>
             {
                 C<TextBox>("txtBxKRate").Text = "XX";
-                Edit(1, 0, "12");
+                Ui.Edit(Card, 1, 0, "12");
                 Click("btnSaveEdit");
             });
             Assert.Equal(new[] { "Current Player Saved|Lou Benton Saved" }, Ui.Boxes);

@@ -28,6 +28,23 @@ namespace NPIIICard.Tests
             return (T)root.Controls.Find(name, true)[0];
         }
 
+        /// <summary>
+        /// Types into a card cell and leaves it; returns the cell's value once it is validated.
+        /// (Mono's DataGridView then stores the typed text over what CellValidating wrote.)
+        /// </summary>
+        public static string Edit(DataGridView card, int col, int row, string text)
+        {
+            string seen = null;
+            DataGridViewCellEventHandler validated = (s, e) => seen = Convert.ToString(card[e.ColumnIndex, e.RowIndex].Value);
+            card.CellValidated += validated;
+            card.CurrentCell = card[col, row];
+            card.BeginEdit(true);
+            card.EditingControl.Text = text;
+            card.CurrentCell = card[col == 1 ? 5 : 1, row];
+            card.CellValidated -= validated;
+            return seen;
+        }
+
         /// <summary>Makes NPIII_{name}.mdb beside the executable from stubs/season.sql.</summary>
         public static string MakeSeason(string name)
         {
