@@ -218,6 +218,26 @@ namespace NPIIICard.Tests
         }
 
         [Fact]
+        public void AOneColumnCardShowsAndSavesOnlyItsOwnEcsMarks()
+        {
+            AddCards(season);
+            string scx = Ui.MakeScx(1987, "Edit.scx");
+            Action oneColumn = () => { Check("rbOneColumn"); Click("btnClearPlayerCard"); Click("btnSaveEdit"); };
+            Open(scx, oneColumn, () => Select("dataGridView1", 1), oneColumn);
+            Ui.Query(season, "UPDATE zzPlayerPRN SET Result = '25' WHERE ID = 10 AND ArrayID = 1");
+            Open(scx, () =>
+            {
+                Assert.Equal("25|E", Card[1, 1].Value + "|" + Card[2, 1].Value);
+                Select("dataGridView1", 1);
+                Assert.Equal("25|", Card[1, 1].Value + "|" + Card[2, 1].Value);
+                Assert.Equal("9|s", Card[4, 0].Value + "|" + Card[5, 0].Value);
+                Click("btnSaveEdit");
+            });
+            Assert.Equal("Current Player Saved|Pat Pitch Saved", Ui.Boxes[0]);
+            Assert.Equal("25", Ui.Query(season, "SELECT Result FROM zzPlayerPRN WHERE ID = 10 AND ArrayID = 1"));
+        }
+
+        [Fact]
         public void CardCellsAreCheckedAndTheCardSwitchesAndResets()
         {
             AddCards(season);

@@ -138,7 +138,7 @@ namespace RenroBex
             else
             {
                 // A one-column card stores one or two tokens per row, and the second is optional.
-                // With a single token, columns 2, 5 and 8 keep whatever they held before.
+                // With a single token, columns 2, 5 and 8 are left empty.
                 for (int i = 0; i < 12; i++)
                 {
                     string[] sArray;
@@ -147,8 +147,7 @@ namespace RenroBex
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + i][2]).Split(' ');
                     dtOneCol.Rows[i][1] = sArray[0];
-                    if (sArray.Length == 2)
-                        dtOneCol.Rows[i][2] = sArray[1];
+                    dtOneCol.Rows[i][2] = sArray.Length == 2 ? sArray[1] : "";
                 }
                 for (int i = 0; i < 12; i++)
                 {
@@ -158,8 +157,7 @@ namespace RenroBex
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + 12 + i][2]).Split(' ');
                     dtOneCol.Rows[i][4] = sArray[0];
-                    if (sArray.Length == 2)
-                        dtOneCol.Rows[i][5] = sArray[1];
+                    dtOneCol.Rows[i][5] = sArray.Length == 2 ? sArray[1] : "";
                 }
                 for (int i = 0; i < 12; i++)
                 {
@@ -169,8 +167,7 @@ namespace RenroBex
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + 24 + i][2]).Split(' ');
                     dtOneCol.Rows[i][7] = sArray[0];
-                    if (sArray.Length == 2)
-                        dtOneCol.Rows[i][8] = sArray[1];
+                    dtOneCol.Rows[i][8] = sArray.Length == 2 ? sArray[1] : "";
                 }
             }
             dtGrdVwCard.Refresh();
