@@ -343,6 +343,56 @@ namespace NPIIICard.Tests
         }
 
         [Fact]
+        public void SavingAnAddedCardWhoseMainPositionChangesToOrFromPitcher()
+        {
+            AddCards(season);
+            string scx = Ui.MakeScx(1987, "Edit.scx");
+            Open(scx, () =>
+            {
+                Check("rbPitcherM");
+                C<TextBox>("txtBxGrade").Text = "7";
+                C<TextBox>("txtBxKRate").Text = "X";
+                Click("btnSaveEdit");
+            }, () =>
+            {
+                Select("dataGridView1", 1);
+                Check("rbSSM");
+                C<CheckBox>("chkBxSS").Checked = true;
+                C<TextBox>("txtBxSS").Text = "6";
+                Click("btnSaveEdit");
+            });
+            Assert.Equal(new[] { "Current Player Saved|Tom Tester Saved", "Current Player Saved|Pat Pitch Saved" }, Ui.Boxes);
+            Assert.Equal(7L, Ui.Query(season, "SELECT SG FROM zzPit WHERE ID = 9"));
+            Assert.Equal("SS 6", Ui.Query(season, "SELECT Positions FROM zzPlayerCard WHERE ID = 10"));
+            string shown = null;
+            Open(scx, () =>
+            {
+                shown = Checked("rbPitcherM") + "|" + Text("txtBxGrade") + "|" + Text("txtBxKRate");
+                Select("dataGridView1", 1);
+                shown += "|" + Checked("rbSSM") + "|" + Checked("chkBxP");
+            });
+            Assert.Equal("True|7|X|True|False", shown);
+        }
+
+        [Fact]
+        public void SavingAChangedExistingPlayerMadeAPitcherWritesHisPitchingLine()
+        {
+            string scx = Ui.MakeScx(1987, "Edit.scx");
+            AddExisting(season, scx, 3);
+            Open(scx, () =>
+            {
+                Check("rbPitcherM");
+                Click("btnSaveEdit");
+            }, () => Assert.True(Checked("rbPitcherM")));
+            Assert.Equal(new[] { "Current Player Saved|Ray Castillo Saved" }, Ui.Boxes);
+            Assert.Equal(5L, Ui.Query(season, "SELECT RG FROM zzPit WHERE ID = 3"));
+            Assert.Equal("P 2, OF 3, C 4", Ui.Query(season, "SELECT Positions FROM zzPlayerCard WHERE ID = 3"));
+            string shown = null;
+            Open(scx, () => shown = Checked("rbPitcherM") + "|" + Text("txtBxGradeR") + "|" + Text("txtBxWRate"));
+            Assert.Equal("True|5|Z", shown);
+        }
+
+        [Fact]
         public void SavingNeedsAJumpRatingAndAFilledCard()
         {
             AddCards(season);

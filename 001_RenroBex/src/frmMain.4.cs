@@ -189,6 +189,9 @@ namespace RenroBex
                     rbPRM.Checked = true;
                 else
                 {
+                    // The pitcher box is ticked here too: when the button is already checked,
+                    // its handler, which ticks the box, does not run.
+                    chkBxP.Checked = true;
                     rbPitcherM.Checked = true;
                     string[] sArray = s[0].Split(' ');
                     txtBxP.Text = sArray[1];

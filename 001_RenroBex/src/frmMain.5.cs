@@ -575,8 +575,8 @@ namespace RenroBex
                 {
                     if (rbPitcherM.Checked)
                     {
-                        // Add pitching line
-                        dtPitchers.Rows.Add(FCurrentPlayer
+                        // Add pitching line to the table of the current mode
+                        (rbEditAdditional.Checked ? dtPitchers : dtExistingPitchers).Rows.Add(FCurrentPlayer
                                            , Int32.Parse(txtBxGrade.Text.Trim())
                                            , Int32.Parse(txtBxGradeR.Text.Trim())
                                            , Int32.Parse(txtBxQRate.Text.Trim())
@@ -968,6 +968,11 @@ namespace RenroBex
                     oleCommand.CommandText = "UPDATE zzPit SET SG = @1, RG = @2, SQ = @3, RQ = @4, Kt = @5, Ct = @6, Hr = @7, Dp = @8 WHERE ID = @9;";
                     foreach (DataRow dr in dtPitchers.Rows)
                     {
+                        // A pitching line deleted on the form has no values to write
+                        if (dr.RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         // Clear Parameters Each Time
                         oleCommand.Parameters.Clear();
                         //
@@ -983,7 +988,7 @@ namespace RenroBex
                         oleCommand.Parameters.AddWithValue("@7", dr["Hr"]);
                         oleCommand.Parameters.AddWithValue("@8", dr["Dp"]);
                         oleCommand.Parameters.AddWithValue("@9", playerID);
-                        oleCommand.ExecuteNonQuery();
+                        UpdateOrInsertPit(oleCommand);
                     }
 
                     // Commit runs only after all four table loops succeed. Any exception before it
@@ -1148,7 +1153,7 @@ namespace RenroBex
                             oleCommand.Parameters.AddWithValue("@7", dr["Hr"]);
                             oleCommand.Parameters.AddWithValue("@8", dr["Dp"]);
                             oleCommand.Parameters.AddWithValue("@9", playerID);
-                            oleCommand.ExecuteNonQuery();
+                            UpdateOrInsertPit(oleCommand);
                         }
                     }
                     oleTranx.Commit();
@@ -1182,6 +1187,21 @@ namespace RenroBex
             }
 
             return bUpdated;
+        }
+
+        /// <summary>
+        /// Runs the zzPit UPDATE set in oleCommand. A pitching line that has no zzPit row yet is
+        /// inserted with the same parameters.
+        /// </summary>
+        private void UpdateOrInsertPit(OleDbCommand oleCommand)
+        {
+            if (oleCommand.ExecuteNonQuery() == 0)
+            {
+                string sUpdate = oleCommand.CommandText;
+                oleCommand.CommandText = "INSERT INTO zzPit (SG, RG, SQ, RQ, Kt, Ct, Hr, Dp, ID) VALUES (@1, @2, @3, @4, @5, @6, @7, @8, @9);";
+                oleCommand.ExecuteNonQuery();
+                oleCommand.CommandText = sUpdate;
+            }
         }
 
         #endregion
