@@ -49,6 +49,11 @@ namespace System.Data.OleDb
             return (string)GetValue(ordinal);
         }
 
+        public bool IsDBNull(int ordinal)
+        {
+            return GetValue(ordinal) is DBNull;
+        }
+
         public void Close()
         {
             Sqlite.Close();

@@ -71,6 +71,7 @@ namespace NPIIICard.Tests
                 Assert.Equal("??", Ui.Edit(Card, 1, 0, "46"));
                 Assert.Equal("??", Ui.Edit(Card, 3, 0, "0"));       // no 0 in a range column of a two-column card
                 Assert.Equal("12", Ui.Edit(Card, 1, 2, "123"));
+                Assert.Equal("??", Ui.Edit(Card, 1, 3, "3/"));      // the two-column key filter lets a slash in
                 Assert.Equal("??", Ui.Edit(Card, 1, 2, ""));
                 Assert.Equal("E", Ui.Edit(Card, 2, 2, "e"));
                 Assert.Equal("", Ui.Edit(Card, 2, 3, "x"));
@@ -151,11 +152,15 @@ namespace NPIIICard.Tests
                 () => Click("btnAddToQueue"),
                 () => { C<TextBox>("txtBxLName").Text = "Nobody"; Click("btnAddToQueue"); },
                 () => { C<RadioButton>("rbSSM").Checked = true; Click("btnAddToQueue"); },
-                () => Assert.Equal(0, Queue.Rows.Count));
+                () => { Pitcher("Pat", "Pitch"); C<TextBox>("txtBxGrade").Text = ""; Click("btnAddToQueue"); },
+                () => { C<TextBox>("txtBxGrade").Text = "8"; Card[9, 2].Value = "??"; Click("btnAddToQueue"); },
+                () => Assert.Equal(0, Queue.Rows.Count + Additions.Rows.Count));
             Assert.Equal(new[] {
                 "Data Entry Error|Need at Least a First Name or a Last Name.",
                 "Data Entry Error|Select Player's Main Position",
-                "Data Entry Error|Player's Main Position is SS. Check the SS Check Box Below and Enter a Fielding Rating" }, Ui.Boxes);
+                "Data Entry Error|Player's Main Position is SS. Check the SS Check Box Below and Enter a Fielding Rating",
+                "Data Entry Error|Enter the Pitcher's Grades and Q Rates.",
+                "Data Entry Error|Enter a PRN Number for 53." }, Ui.Boxes);
         }
 
         [Fact]
@@ -175,6 +180,19 @@ namespace NPIIICard.Tests
                 Assert.Equal("25 E 6", results[1]);
                 Assert.Equal("", C<TextBox>("txtBxFName").Text);
             });
+        }
+
+        [Fact]
+        public void ASeasonWithNoPlayersNumbersItsFirstCardZero()
+        {
+            Ui.Query(season, "DELETE FROM Player");
+            Ui.Show(form, () =>
+            {
+                Batter("Tom", "Tester");
+                Click("btnAddToQueue");
+                Assert.Equal(0, Queue.Rows[0].Cells["ID"].Value);
+            });
+            Assert.DoesNotContain(Ui.Boxes, b => b.StartsWith("OleDB Error|"));
         }
 
         [Fact]

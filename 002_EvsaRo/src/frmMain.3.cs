@@ -350,9 +350,9 @@ namespace EvsaRo
 
         /// <summary>
         /// The grid reuses one editing text box across cells, so each time a cell opens for editing
-        /// the other key filter is detached before this column's filter is attached. Without the
+        /// both key filters are detached before this column's filter is attached. Without the
         /// removal, a box first opened in an ECS cell would keep the ECS filter when later reused
-        /// in a PRN cell. Column positions are used here, not names, so these numbers must follow
+        /// in a PRN cell, and a filter would be attached once more on each edit. Column positions are used here, not names, so these numbers must follow
         /// any change to column order in the table builders.
         /// </summary>
         private void dtGrdVwCard_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -366,11 +366,13 @@ namespace EvsaRo
                 if(((DataGridView)sender).CurrentCell.ColumnIndex==2||((DataGridView)sender).CurrentCell.ColumnIndex==5||((DataGridView)sender).CurrentCell.ColumnIndex==8)
                 {
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressECS);
                 }
                 else
                 {
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressNum);
                 }
             }
@@ -381,11 +383,13 @@ namespace EvsaRo
                 if(((DataGridView)sender).CurrentCell.ColumnIndex==2||((DataGridView)sender).CurrentCell.ColumnIndex==6||((DataGridView)sender).CurrentCell.ColumnIndex==10)
                 {
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressECS);
                 }
                 else
                 {
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressNum);
                 }
             }

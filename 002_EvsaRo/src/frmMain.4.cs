@@ -123,13 +123,24 @@ namespace EvsaRo
                 if (e.FormattedValue.ToString().Length > 2)
                 {
                     // Anything longer than two characters is cut to its first two, so "123"
-                    // becomes "12", and the handler returns at once.
-                    dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = e.FormattedValue.ToString().Substring(0, 2);
+                    // becomes "12", and the handler returns at once. Two that are no number or
+                    // are above 45, such as "99" from "999", become "??".
+                    string strFirstTwo = e.FormattedValue.ToString().Substring(0, 2);
+                    dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = int.TryParse(strFirstTwo, out int iFirstTwo) && iFirstTwo <= 45 ? strFirstTwo : "??";
                     dtGrdVwCard.RefreshEdit();
                     return;
                 }
 
                 if (e.FormattedValue.ToString().Trim().Equals("??"))
+                {
+                    dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "??";
+                    dtGrdVwCard.RefreshEdit();
+                    return;
+                }
+
+                // Text that is no number, such as "?" or the slash that the two-column key filter
+                // lets in, becomes "??" before int.Parse.
+                if (!int.TryParse(e.FormattedValue.ToString(), out _))
                 {
                     dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "??";
                     dtGrdVwCard.RefreshEdit();
@@ -282,14 +293,18 @@ namespace EvsaRo
 
             OleDbCommand myOleCmd = new OleDbCommand();
             myOleCmd.CommandText = string.Format("INSERT INTO Player (PlayerID, ShortName, CardNameOne, CardNameTwo, Bats, Throws, IsPitcher) VALUES({0}, {1}, {2}, {3}, {4}, {5}, {6});", 0, 1, 2, 3, 4, 5, 6);
+
+            myOleCmd.Dispose();
+            myOleConnection.Close();
+            myOleConnection.Dispose();
         }
 
         //-----------------------------------------------------
         private int GetNextIDNumber()
         {
-            // Returns MAX(PlayerID) + 1; for example, 57 gives 58. The increment comes after
-            // GetInt32, so if the read throws, the error is shown and -1 is returned. Open is
-            // again outside the try.
+            // Returns MAX(PlayerID) + 1; for example, 57 gives 58, and an empty Player table, whose
+            // MAX is null, gives 0. The increment comes after GetInt32, so if the read throws, the
+            // error is shown and -1 is returned. Open is again outside the try.
             int iRet = -1;
 
             //create connection and try to open
@@ -306,7 +321,7 @@ namespace EvsaRo
                 OleDbDataReader objReader = myOleCmd.ExecuteReader();
                 // An aggregate query returns one row, so HasRows is true whenever the query ran.
                 objReader.Read();
-                if (objReader.HasRows == true)
+                if (objReader.HasRows == true && !objReader.IsDBNull(objReader.GetOrdinal("MaxID")))
                 {
                     iRet = objReader.GetInt32(objReader.GetOrdinal("MaxID"));
                 }
@@ -536,6 +551,22 @@ namespace EvsaRo
                                     }
 
                                 }
+
+            // A main pitcher's grades and Q rates are stored as numbers
+            if (rbPitcherM.Checked && !(int.TryParse(txtBxGrade.Text.Trim(), out _) && int.TryParse(txtBxGradeR.Text.Trim(), out _) &&
+                                        int.TryParse(txtBxQRate.Text.Trim(), out _) && int.TryParse(txtBxQRateR.Text.Trim(), out _)))
+            {
+                txtBxGrade.Focus(); txtBxGrade.SelectAll();
+                MessageBox.Show("Enter the Pitcher's Grades and Q Rates.", "Data Entry Error");
+                return;
+            }
+
+            // PRN 53, read below as a number, may hold the "??" that the cell check writes
+            if (!int.TryParse(Convert.ToString(dtGrdVwCard[rbTwoColumn.Checked ? 9 : 7, 2].Value), out _))
+            {
+                MessageBox.Show("Enter a PRN Number for 53.", "Data Entry Error");
+                return;
+            }
 
             //------------------
             string strBat = "";

@@ -102,6 +102,7 @@ namespace EvsaRo
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Max Player ID");
+                    myProConnect.Close();
                 }
 
                 // Insert the single row into zzCustomCard table
