@@ -246,6 +246,8 @@ namespace NPIIICard.Tests
                 Assert.Equal("??", Ui.Edit(Card, 1, 0, "46"));
                 Assert.Equal("??", Ui.Edit(Card, 3, 0, "0"));
                 Assert.Equal("s", Ui.Edit(Card, 2, 1, "s"));
+                Assert.Equal("??", Ui.Edit(Card, 1, 2, "?"));       // one character of the placeholder deleted
+                Assert.Equal("??", Ui.Edit(Card, 1, 3, "3/"));      // the two-column key filter lets a slash in
                 Card.CurrentCell = Card[2, 0];
                 Card.BeginEdit(true);
                 KeyPressEventArgs ecs = new KeyPressEventArgs('C');

@@ -141,14 +141,16 @@ namespace RenroBex
                 if (((DataGridView)sender).CurrentCell.ColumnIndex == 2 || ((DataGridView)sender).CurrentCell.ColumnIndex == 5 || ((DataGridView)sender).CurrentCell.ColumnIndex == 8)
                 {
                     // The grid reuses its editing control from cell to cell, so a handler added
-                    // here stays attached. Removing the other filter first keeps a cell from
-                    // running both, and removing a handler that is not attached does nothing.
+                    // here stays attached. Removing both filters first keeps a cell from running
+                    // either twice or both, and removing a handler that is not attached does nothing.
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressECS);
                 }
                 else
                 {
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressNum);
                 }
             }
@@ -158,11 +160,13 @@ namespace RenroBex
                 if (((DataGridView)sender).CurrentCell.ColumnIndex == 2 || ((DataGridView)sender).CurrentCell.ColumnIndex == 6 || ((DataGridView)sender).CurrentCell.ColumnIndex == 10)
                 {
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressECS);
                 }
                 else
                 {
                     e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressECS);
+                    e.Control.KeyPress -= new KeyPressEventHandler(Control_KeyPressNum);
                     e.Control.KeyPress += new KeyPressEventHandler(Control_KeyPressNum);
                 }
             }
@@ -258,13 +262,21 @@ namespace RenroBex
                 }
                 else if (e.FormattedValue.ToString().Length > 2)
                 {
-                    // can be max of two numbers
-                    dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = e.FormattedValue.ToString().Substring(0, 2);
+                    // can be max of two numbers, and the two kept must be in range
+                    string sFirstTwo = e.FormattedValue.ToString().Substring(0, 2);
+                    dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = int.TryParse(sFirstTwo, out int iFirstTwo) && iFirstTwo <= 45 ? sFirstTwo : "??";
                     dtGrdVwCard.RefreshEdit();
                 }
                 else if (e.FormattedValue.ToString().Trim().Equals("??"))
                 {
                     // cant be unknown
+                    dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "??";
+                    dtGrdVwCard.RefreshEdit();
+                }
+                else if (!int.TryParse(e.FormattedValue.ToString(), out _))
+                {
+                    // cant be anything but a number, such as "?" or the slash that the two-column
+                    // key filter lets in
                     dtGrdVwCard.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "??";
                     dtGrdVwCard.RefreshEdit();
                 }
@@ -349,6 +361,10 @@ namespace RenroBex
             OleDbCommand myCommand = new OleDbCommand();
             myCommand.CommandText = String.Format("INSERT INTO Player (PlayerID, ShortName, CardNameOne, CardNameTwo, Bats, Throws, IsPitcher) VALUES({0}, {1}, {2}, {3}, {4}, {5}, {6});",
                 0, 1, 2, 3, 4, 5, 6);
+
+            myCommand.Dispose();
+            myConnection.Close();
+            myConnection.Dispose();
         }
 
         /// <summary>

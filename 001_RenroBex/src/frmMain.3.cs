@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.IO;
@@ -254,6 +255,7 @@ namespace RenroBex
                 fullVTables = null;
                 FileStream aFile = new FileStream(sFilePathName, FileMode.Open);
                 BinaryFormatter binFormat = new BinaryFormatter();
+                binFormat.Binder = new ScxBinder();
                 try
                 {
                     fullVTables = (DataSet)binFormat.Deserialize(aFile);
@@ -324,6 +326,23 @@ namespace RenroBex
             }
 
             return false;
+        }
+
+        /// <summary>
+        /// An .scx file holds a DataSet in its XML form, so only the DataSet and the values written
+        /// beside it may be created from the file; any other type stops the read.
+        /// </summary>
+        private sealed class ScxBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type type in new Type[] { typeof(DataSet), typeof(SerializationFormat), typeof(SchemaSerializationMode), typeof(Version) })
+                {
+                    if (type.FullName == typeName)
+                        return type;
+                }
+                throw new SerializationException(string.Format("{0} is not allowed in an scx file.", typeName));
+            }
         }
     }
 }

@@ -651,7 +651,7 @@ namespace RenroBex
         /// <summary>
         /// Loads all players with ID &gt;= iPID into the four "additional" tables and collects the
         /// IDs below iPID into strExistingIN. Fill adds rows to the tables as they stand and does
-        /// not clear them first. Any error is swallowed, so some tables may be left partly filled.
+        /// not clear them first. Any error is shown, and the tables filled before it keep their rows.
         /// </summary>
         private void existingNewPlayers(int iPID)
         {
@@ -710,8 +710,9 @@ namespace RenroBex
                 }
                 strExistingIN = sb.ToString();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {

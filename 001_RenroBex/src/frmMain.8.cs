@@ -47,6 +47,7 @@ namespace RenroBex
 
             // The dice labels above use the 15 pt font. Everything after this point that uses
             // drawFontSingle gets the 14 pt font.
+            drawFontSingle.Dispose();
             drawFontSingle = new System.Drawing.Font("Tahoma", 14);
 
             // Players - Bats
@@ -390,6 +391,7 @@ namespace RenroBex
 
             // Copyright
             blackBrush.Color = System.Drawing.Color.Gray;
+            drawFontPosition.Dispose();
             drawFontPosition = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Bold);
             int CopyrightYear = DateTime.Today.Year;
 
@@ -399,6 +401,7 @@ namespace RenroBex
 
             // Outputs - Hits
             blackBrush.Color = System.Drawing.Color.Blue;
+            drawFontSingle.Dispose();
             drawFontSingle = new System.Drawing.Font("Tahoma", 14);
             loc = 151;
             int increase2;
@@ -409,7 +412,9 @@ namespace RenroBex
             else
                 incSingleDouble = 0;
 
+            drawFontPosition.Dispose();
             drawFontPosition = new System.Drawing.Font("Arial", 11, System.Drawing.FontStyle.Bold);
+            drawFontSmall.Dispose();
             drawFontSmall = new System.Drawing.Font("Arial", 10);
             // The whole result grid is skipped when the first entry is null. Entries 1–35 are read
             // without a null check, so a filled grid needs all 36 set.

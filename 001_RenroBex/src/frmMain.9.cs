@@ -686,6 +686,7 @@ namespace RenroBex
                 catch (Exception exe)
                 {
                     MessageBox.Show(exe.Message, "Max Player ID");
+                    conn.Close();
                 }
 
                 // The single row always has ID 1 and starts CardCount at 0.

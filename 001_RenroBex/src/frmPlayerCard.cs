@@ -100,6 +100,7 @@ namespace RenroBex
             }
 
             // From here fntLabel is 14 point; the 15 point size applied only to the row labels.
+            fntLabel.Dispose();
             fntLabel = new Font("Tahoma", 14);
 
             // Any Bats value other than "R" or "L", including an empty string, shows as Both.
@@ -604,9 +605,11 @@ namespace RenroBex
             size = g.MeasureString(sLine, fntSmall);
             // Right-aligned so the text ends at x 398, inside the 400-pixel card.
             g.DrawString(sLine, fntSmall, blackBrush, 398 - (int)size.Width, 450);
+            fntSmall.Dispose();
 
             // Player Card members begin here
             blackBrush.Color = Color.Blue;
+            fntLabel.Dispose();
             fntLabel = new Font("Tahoma", 14);
             // Chart results start at y 151, one pixel below the row labels that start at 150.
             iTop = 151;
@@ -625,7 +628,9 @@ namespace RenroBex
 
             // From here, fntHeading (Arial 11 bold) draws the "-" separator, and fntLine (Arial
             // 10) draws the small E, S, C and "**" markers.
+            fntHeading.Dispose();
             fntHeading = new Font("Arial", 11, FontStyle.Bold);
+            fntLine.Dispose();
             fntLine = new Font("Arial", 10);
 
             // Only element 0 is tested. A null first entry skips the whole chart; when it is
@@ -1574,6 +1579,7 @@ namespace RenroBex
                 iTop = iTop + 24;
             }
 
+            fntLabel.Dispose();
             fntLabel = new Font("Tahoma", 14);
 
             if (PCOriginal.Bats.Equals("R"))
@@ -1994,9 +2000,11 @@ namespace RenroBex
             sLine = string.Format("\u00a9 {0} BrileRo, Inc.", year);
             size = g.MeasureString(sLine, fntSmall);
             g.DrawString(sLine, fntSmall, blackBrush, 398 - (int)size.Width, 450);
+            fntSmall.Dispose();
 
             // Player Card members begin here
             blackBrush.Color = Color.Blue;
+            fntLabel.Dispose();
             fntLabel = new Font("Tahoma", 14);
             iTop = 151;
             int iSingle;
@@ -2010,7 +2018,9 @@ namespace RenroBex
                 iSingle = 0;
             }
 
+            fntHeading.Dispose();
             fntHeading = new Font("Arial", 11, FontStyle.Bold);
+            fntLine.Dispose();
             fntLine = new Font("Arial", 10);
 
             // As on the edited card, a null first entry skips the whole chart; otherwise all 36
