@@ -352,8 +352,9 @@ namespace EvsaRo
         /// The grid reuses one editing text box across cells, so each time a cell opens for editing
         /// both key filters are detached before this column's filter is attached. Without the
         /// removal, a box first opened in an ECS cell would keep the ECS filter when later reused
-        /// in a PRN cell, and a filter would be attached once more on each edit. Column positions are used here, not names, so these numbers must follow
-        /// any change to column order in the table builders.
+        /// in a PRN cell, and a filter would be attached once more on each edit. Column positions
+        /// are used here, not names, so these numbers must follow any change to column order in
+        /// the table builders.
         /// </summary>
         private void dtGrdVwCard_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
