@@ -576,16 +576,16 @@ namespace EvsaRo
             int iInjury = 0;
             int iSpeed = 0;
             string strPos = "";
-            string strSteal = "";
+            string strCanPitch = "";
 
-            int iGP = 0;
+            int iGamesPlayed = 0;
             int iDG = 0;
             int iPA = 0;
             double dOBP = 0;
             double dSLG = 0;
             int iGamesP = 0;
-            int iGameST = 0;
-            double dIpG = 0;
+            int iGamesPitched = 0;
+            double dIP = 0;
             double dERA = 0;
 
 
@@ -606,8 +606,8 @@ namespace EvsaRo
             {
                 // CanPitch is filled only for a position player who can also pitch. A main
                 // pitcher's grades are queued in dtPitchers instead.
-                strSteal = GetCanPitch();
-                iGamesP = (short)1;
+                strCanPitch = GetCanPitch();
+                iGamesP = 1;
             }
 
             if (rbBatsLeft.Checked)
@@ -653,19 +653,19 @@ namespace EvsaRo
             //trying to get teh right value out for te one column grid
             //putting the value in 1-53 for the :one column" players b/c thats
             //where teh procedures expect the values
-            int iUB = 1;
-            int iBave = 0;
+            int iTwoColumn = 1;
+            int iE53 = 0;
             if (rbTwoColumn.Checked)
             {
                 // The DataGridView indexer takes the column first, then the row. On two-column
                 // cards this reads row 2 of column 9, and on one-column cards row 2 of column 7.
-                // iUB records the layout: 1 for two-column, 0 for one-column.
-                iBave = System.Convert.ToInt32(dtGrdVwCard[9, 2].Value);
+                // iTwoColumn records the layout: 1 for two-column, 0 for one-column.
+                iE53 = System.Convert.ToInt32(dtGrdVwCard[9, 2].Value);
             }
             else
             {
-                iBave = System.Convert.ToInt32(dtGrdVwCard[7, 2].Value);
-                iUB = 0;
+                iE53 = System.Convert.ToInt32(dtGrdVwCard[7, 2].Value);
+                iTwoColumn = 0;
             }
 
 
@@ -673,105 +673,105 @@ namespace EvsaRo
             // "No". No HR with a small 2B range gives 1, "No", "11-66". More 2B gives 0, "11-43",
             // "11-66". More HR gives 0, "11-66", "11-43". With none checked, the defaults 0, "No",
             // "No" remain.
-            string strHRCheck = "No";
-            string strResult = "No";
+            string strLMN = "No";
+            string strGHI = "No";
             int iHRCheck = 0;
             if (rbBatterHRNo.Checked)
             {
-                strHRCheck = "No";
-                strResult = "No";
+                strLMN = "No";
+                strGHI = "No";
                 iHRCheck = 2;
             }
             else
             if (rbBatterNoHRSm2B.Checked)
             {
-                strHRCheck = "No";
-                strResult = "11-66";
+                strLMN = "No";
+                strGHI = "11-66";
                 iHRCheck = 1;
             }
             else
             if (rbBatterMore2B.Checked)
             {
-                strHRCheck = "11-43";
-                strResult = "11-66";
+                strLMN = "11-43";
+                strGHI = "11-66";
                 iHRCheck = 0;
             }
             else
             if (rbBatterMoreHR.Checked)
             {
-                strHRCheck = "11-66";
-                strResult = "11-43";
+                strLMN = "11-66";
+                strGHI = "11-43";
                 iHRCheck = 0;
             }
 
             //Pitcher Controls
             //-------------
   
-            int iPitcher = rbPitcherM.Checked ? (short)1 : (short)0;
+            int iPitcher = rbPitcherM.Checked ? 1 : 0;
 
             // Recomputes the same speed mapping as above: fast 1, slow -1, otherwise 0.
-            iSpeed = rbFast.Checked ? (short)1 : (rbSlow.Checked ? (short)-1 : (short)0);
+            iSpeed = rbFast.Checked ? 1 : (rbSlow.Checked ? -1 : 0);
 
             // K rate is mapped by exact, case-sensitive text after trimming: X 2, Y 4, XY 6, XX 8,
             // XXX 10, V -1, anything else 0. GetCanPitch repeats this table, so both must change
             // together.
-            int ik = 0;
+            int iKRate = 0;
             if (txtBxKRate.Text.Trim().Equals("X"))
             {
-                ik = 2;
+                iKRate = 2;
             }
             else
                 if (txtBxKRate.Text.Trim().Equals("Y"))
                 {
-                    ik = 4;
+                    iKRate = 4;
                 }
                 else
                     if (txtBxKRate.Text.Trim().Equals("XY"))
                     {
-                        ik = 6;
+                        iKRate = 6;
                     }
                     else
                         if (txtBxKRate.Text.Trim().Equals("XX"))
                         {
-                            ik = 8;
+                            iKRate = 8;
                         }
                         else
                             if (txtBxKRate.Text.Trim().Equals("XXX"))
                             {
-                                ik = 10;
+                                iKRate = 10;
                             }
                             else
                                 if (txtBxKRate.Text.Trim().Equals("V"))
                                 {
-                                    ik = -1;
+                                    iKRate = -1;
                                 }
 
             // W rate is mapped the same way: W 1, WW 2, Z -1, ZZ -2, ZZZ -3, anything else 0. This
             // table is also duplicated in GetCanPitch.
-            int it = 0;
+            int iWRate = 0;
             if (txtBxWRate.Text.Trim().Equals("W"))
             {
-                it = 1;
+                iWRate = 1;
             }
             else
                 if (txtBxWRate.Text.Trim().Equals("WW"))
                 {
-                    it = 2;
+                    iWRate = 2;
                 }
                 else
                     if (txtBxWRate.Text.Trim().Equals("Z"))
                     {
-                        it = -1;
+                        iWRate = -1;
                     }
                     else
                         if (txtBxWRate.Text.Trim().Equals("ZZ"))
                         {
-                            it = -2;
+                            iWRate = -2;
                         }
                         else
                             if (txtBxWRate.Text.Trim().Equals("ZZZ"))
                             {
-                                it = -3;
+                                iWRate = -3;
                             }
 
 
@@ -785,11 +785,11 @@ namespace EvsaRo
             {
                // Stats fields are optional. Blank or non-numeric text falls back to 0 and never
                // blocks the entry.
-               iGP =  int.Parse(txtBxStatsGames.Text.Trim());
+               iGamesPlayed =  int.Parse(txtBxStatsGames.Text.Trim());
             }
             catch
             {
-                iGP = 0;
+                iGamesPlayed = 0;
             }
 
             try
@@ -833,37 +833,37 @@ namespace EvsaRo
 
             try
             {
-                iGameST = int.Parse(txtBxStatsGP.Text.Trim());
+                iGamesPitched = int.Parse(txtBxStatsGP.Text.Trim());
             }
             catch
             {
-                iGameST = 0;
+                iGamesPitched = 0;
             }
             // A player marked as able to pitch gets at least one game pitched, so a blank or 0
             // becomes 1.
-            if (chkBxP.Checked && iGameST == 0)
+            if (chkBxP.Checked && iGamesPitched == 0)
             {
-                iGameST = 1;
+                iGamesPitched = 1;
             }
 
-            int igs = 0;
+            int iGS = 0;
             try
             {
-                igs = int.Parse(txtBxStatsGS.Text.Trim());
+                iGS = int.Parse(txtBxStatsGS.Text.Trim());
             }
             catch
             {
-                igs = 0;
+                iGS = 0;
             }
 
             try
             {
                 // double.Parse uses the current culture's decimal separator.
-                dIpG = double.Parse(txtBxStatsIP.Text.Trim());
+                dIP = double.Parse(txtBxStatsIP.Text.Trim());
             }
             catch
             {
-                dIpG = 0.0;
+                dIP = 0.0;
             }
 
             try
@@ -876,18 +876,18 @@ namespace EvsaRo
             }
 
             //overrides
-            if (rbPitcherM.Checked && iGameST <= 1)
+            if (rbPitcherM.Checked && iGamesPitched <= 1)
             {
                 // This override runs after parsing. A main pitcher's games pitched is raised to at
                 // least 1, so 0 or negative entries become 1.
-                iGameST = 1;
+                iGamesPitched = 1;
             }
 
             //stats 
-            //ID, Injury, Speed, Positions, Jump, E53, iUB, Gp, DG, PA, OBP,SLG,GamesP,GS, IPG, ERA, IsPitcher, CanPitch, Results, HRCheck, LMN, GHI
+            //ID, Injury, Speed, Positions, Jump, E53, TwoColumn, Gp, DG, PA, OBP,SLG,GamesP,GS, IPG, ERA, IsPitcher, CanPitch, Results, HRCheck, LMN, GHI
             dtAdditions.Rows.Add(new object[] {FNextID, iInjury, iSpeed, strPos, txtBxJumpRating.Text.Trim(),
-                iBave, iUB, iGP, iDG, iPA,dOBP,dSLG,iGameST,igs,dIpG,dERA,iPitcher,strSteal, GetResults(),
-            iHRCheck, strHRCheck, strResult });
+                iE53, iTwoColumn, iGamesPlayed, iDG, iPA,dOBP,dSLG,iGamesPitched,iGS,dIP,dERA,iPitcher,strCanPitch, GetResults(),
+            iHRCheck, strLMN, strGHI });
 
             //ID, Grade, GradeR, QRate, QRateR, KRate, WRate, HRRate, DPRate
             if (rbPitcherM.Checked)
@@ -895,7 +895,7 @@ namespace EvsaRo
                 //strHRRate,strDPRate
                     dtPitchers.Rows.Add(new object[] {FNextID, int.Parse(txtBxGrade.Text.Trim()), 
                 int.Parse(txtBxGradeR.Text.Trim()), int.Parse(txtBxQRate.Text.Trim()), 
-                    int.Parse(txtBxQRateR.Text.Trim()), ik, it, txtBxHRRate.Text.Trim(), txtBxDPRate.Text.Trim()});
+                    int.Parse(txtBxQRateR.Text.Trim()), iKRate, iWRate, txtBxHRRate.Text.Trim(), txtBxDPRate.Text.Trim()});
             }
 
             // reset controls for next card
@@ -1150,70 +1150,70 @@ namespace EvsaRo
             string strRet = "";
             if (!rbPitcherM.Checked)
             {
-                int ik = 0;
+                int iKRate = 0;
                 if (txtBxKRate.Text.Trim().Equals("X"))
                 {
-                    ik = 2;
+                    iKRate = 2;
                 }
                 else
                     if (txtBxKRate.Text.Trim().Equals("Y"))
                     {
-                        ik = 4;
+                        iKRate = 4;
                     }
                     else
                         if (txtBxKRate.Text.Trim().Equals("XY"))
                         {
-                            ik = 6;
+                            iKRate = 6;
                         }
 
                         else
                             if (txtBxKRate.Text.Trim().Equals("XX"))
                             {
-                                ik = 8;
+                                iKRate = 8;
                             }
                             else
                                 if (txtBxKRate.Text.Trim().Equals("XXX"))
                                 {
-                                    ik = 10;
+                                    iKRate = 10;
                                 }
                                 else
                                     if (txtBxKRate.Text.Trim().Equals("V"))
                                     {
-                                        ik = -1;
+                                        iKRate = -1;
                                     }
 
                 string strTemp = "{0}:{1}:{2}:{3}:{4}:{5}:{6}:{7}";
 
-                int it = 0;
+                int iWRate = 0;
                 if (txtBxWRate.Text.Trim().Equals("W"))
                 {
-                    it = 1;
+                    iWRate = 1;
                 }
                 else
                     if (txtBxWRate.Text.Trim().Equals("WW"))
                     {
-                        it = 2;
+                        iWRate = 2;
                     }
                     else
                         if (txtBxWRate.Text.Trim().Equals("Z"))
                         {
-                            it = -1;
+                            iWRate = -1;
                         }
                         else
                             if (txtBxWRate.Text.Trim().Equals("ZZ"))
                             {
-                                it = -2;
+                                iWRate = -2;
                             }
                             else
                                 if (txtBxWRate.Text.Trim().Equals("ZZZ"))
                                 {
-                                    it = -3;
+                                    iWRate = -3;
                                 }
 
                 strRet = string.Format(strTemp, 
                     txtBxGrade.Text, txtBxQRate.Text, txtBxGradeR.Text, 
                     txtBxQRateR.Text,
-                    ik, it,
+                    iKRate, iWRate,
                     txtBxHRRate.Text,
                     txtBxDPRate.Text);
             }

@@ -36,10 +36,10 @@ namespace EvsaRo
 
             // Comes after the table checks, so on a first start any of those tables read from here
             // on have already been created.
-            int nNewPlayerCount=newCount();
+            int iStartID=newCount();
             // Existing new players are loaded only when the count is positive. A zero count leaves
             // the additions list alone.
-            if(nNewPlayerCount>0)existingNewPlayers(nNewPlayerCount);
+            if(iStartID>0)existingNewPlayers(iStartID);
             FormatExisting();
 
             tTbls=new DataSet();

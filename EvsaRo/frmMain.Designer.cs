@@ -96,8 +96,8 @@ namespace EvsaRo
         private Button btnClearQueue;
         private DataGridView dtGrdVwQueue;
         private TextBox txtBxQRateR;
-        private Label label2;
-        private Label label1;
+        private Label lblQRateR;
+        private Label lblGradeR;
         private TextBox txtBxGradeR;
         private DataGridView dtGrdVwPitchers;
         private Label lblYear;

@@ -3,7 +3,6 @@ namespace EvsaRo
     using System;
     using System.Windows.Forms;
     using System.Data;
-    using System.Data.SqlClient;
     using System.Drawing;
     using System.Collections.Generic;
 
@@ -115,8 +114,8 @@ namespace EvsaRo
             this.rbBatterNoHRSm2B = new System.Windows.Forms.RadioButton();
             this.rbBatterHRNo = new System.Windows.Forms.RadioButton();
             this.txtBxQRateR = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblQRateR = new System.Windows.Forms.Label();
+            this.lblGradeR = new System.Windows.Forms.Label();
             this.txtBxGradeR = new System.Windows.Forms.TextBox();
             this.btnClearQueue = new System.Windows.Forms.Button();
             this.dtGrdVwQueue = new System.Windows.Forms.DataGridView();
@@ -997,8 +996,8 @@ namespace EvsaRo
             this.grpBxPlayerCard.Controls.Add(this.lblStatsGames);
             this.grpBxPlayerCard.Controls.Add(this.grpBxHRRating);
             this.grpBxPlayerCard.Controls.Add(this.txtBxQRateR);
-            this.grpBxPlayerCard.Controls.Add(this.label2);
-            this.grpBxPlayerCard.Controls.Add(this.label1);
+            this.grpBxPlayerCard.Controls.Add(this.lblQRateR);
+            this.grpBxPlayerCard.Controls.Add(this.lblGradeR);
             this.grpBxPlayerCard.Controls.Add(this.txtBxGradeR);
             this.grpBxPlayerCard.Controls.Add(this.lblFName);
             this.grpBxPlayerCard.Controls.Add(this.txtBxInjury);
@@ -1318,25 +1317,25 @@ namespace EvsaRo
             this.txtBxQRateR.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtBxQRateR_KeyPress);
             this.txtBxQRateR.Leave += new System.EventHandler(this.txtBxP_Leave);
             // 
-            // label2
+            // lblQRateR
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
-            this.label2.Location = new System.Drawing.Point(308, 293);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(38, 16);
-            this.label2.TabIndex = 60;
-            this.label2.Text = "Q (r)";
+            this.lblQRateR.AutoSize = true;
+            this.lblQRateR.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblQRateR.Location = new System.Drawing.Point(308, 293);
+            this.lblQRateR.Name = "lblQRateR";
+            this.lblQRateR.Size = new System.Drawing.Size(38, 16);
+            this.lblQRateR.TabIndex = 60;
+            this.lblQRateR.Text = "Q (r)";
             // 
-            // label1
+            // lblGradeR
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
-            this.label1.Location = new System.Drawing.Point(246, 293);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(52, 16);
-            this.label1.TabIndex = 58;
-            this.label1.Text = "Grd (r)";
+            this.lblGradeR.AutoSize = true;
+            this.lblGradeR.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblGradeR.Location = new System.Drawing.Point(246, 293);
+            this.lblGradeR.Name = "lblGradeR";
+            this.lblGradeR.Size = new System.Drawing.Size(52, 16);
+            this.lblGradeR.TabIndex = 58;
+            this.lblGradeR.Text = "Grd (r)";
             // 
             // txtBxGradeR
             // 
