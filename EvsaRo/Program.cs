@@ -23,7 +23,7 @@ namespace EvsaRo
             bool bSeasons = true;
 
             int iSeasons = 0;
-            string CheckSeasons = "";
+            string sSeasonList = "";
 
             // The empty second argument leaves a trailing backslash. Only files directly in the
             // executable's folder are scanned, not subfolders.
@@ -39,7 +39,7 @@ namespace EvsaRo
                 if ((sExt.ToUpper().Contains("MDB")) && (fi.Name.Contains("NPIII_")) && (!fi.Name.Contains("0000")) && (!fi.Name.StartsWith("Empty")))
                 {
                     // A ':' follows each name, for example "NPIII_A.mdb:NPIII_B.mdb:".
-                    CheckSeasons = CheckSeasons + fi.Name + ":";
+                    sSeasonList = sSeasonList + fi.Name + ":";
                     iSeasons++;
                 }
             }
@@ -48,7 +48,7 @@ namespace EvsaRo
                 // The picker is shown even when only one season is found, and it returns the
                 // chosen list in sMDBList.
                 frmMultipleSeasons frms = new frmMultipleSeasons();
-                frms.sMDBList = CheckSeasons;
+                frms.sMDBList = sSeasonList;
                 try
                 {
                     // The picker's message loop ends before frmMain's loop starts on the same

@@ -36,7 +36,7 @@ namespace EvsaRo
 
             // Comes after the table checks, so on a first start any of those tables read from here
             // on have already been created.
-            int iStartID=newCount();
+            int iStartID=GetStartID();
             // Existing new players are loaded only when the count is positive. A zero count leaves
             // the additions list alone.
             if(iStartID>0)existingNewPlayers(iStartID);

@@ -289,7 +289,7 @@ namespace EvsaRo
             if (AddToAccessDB())
             {
                 btnClearQueue_Click(sender, e);
-                existingNewPlayers(newCount());
+                existingNewPlayers(GetStartID());
                 FormatExisting();
             }
         }

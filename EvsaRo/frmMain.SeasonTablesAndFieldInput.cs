@@ -108,7 +108,7 @@ namespace EvsaRo
                 // Insert the single row into zzCustomCard table
                 myCommand.CommandText = string.Format("INSERT INTO zzCustomCard (ID, StartID, CardCount) values(1,{0},0);", iMax);
 
-                // The row must have ID 1, because newCount reads StartID only from the row with ID
+                // The row must have ID 1, because GetStartID reads StartID only from the row with ID
                 // = 1.
                 myProConnect.Open();
                 try
@@ -248,7 +248,7 @@ namespace EvsaRo
         /// failure is swallowed and also yields 0: a missing table, or no row with ID 1, where the
         /// unchecked Read leaves nothing to index.
         /// </summary>
-        private int newCount()
+        private int GetStartID()
         {
             int iStart = 0;
             string providerStr;
@@ -287,7 +287,7 @@ namespace EvsaRo
 
         /// <summary>
         /// Fills the grid with every player whose PlayerID is at least iPID and shows their count
-        /// in the label. Given newCount's result, it lists the players added since the tables were
+        /// in the label. Given GetStartID's result, it lists the players added since the tables were
         /// created; when that result is 0, every player is listed. Errors are swallowed and leave
         /// the grid as it was.
         /// </summary>

@@ -796,7 +796,7 @@ namespace RenroBex
         /// Returns StartID from the zzCustomCard row with ID 1. A DBNull value, a missing row, or
         /// any database error all return 0.
         /// </summary>
-        private int newCount()
+        private int GetStartID()
         {
             //
             // Initialize the new ID beginning value

@@ -218,11 +218,11 @@ namespace RenroBex {
             dtExistingPitchers = CreatePitcherTable();
             dtPRNExisting = CreatePRNTable();
 
-            // With a count of zero, neither list is loaded and the edit-mode buttons keep their
+            // With a StartID of zero, neither list is loaded and the edit-mode buttons keep their
             // designer state.
-            int i3 = newCount();
-            if (i3 > 0) {
-                existingNewPlayers(i3);
+            int iStartID = GetStartID();
+            if (iStartID > 0) {
+                existingNewPlayers(iStartID);
                 // strExistingIN is tested only after existingNewPlayers has run. An empty string
                 // leaves nothing to load and disables editing existing players.
                 if (!strExistingIN.Equals("")) existingExistingPlayers(strExistingIN);
