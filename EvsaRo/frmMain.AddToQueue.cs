@@ -195,16 +195,16 @@ namespace EvsaRo
         private void ClearPlayerCard()
         {
             //clear playercard
-            dtOneCol.Columns.Clear();
+            dtCard.Columns.Clear();
             // The table is emptied, the builder for the chosen layout runs, and the grid is
-            // rebound to dtOneCol in both branches. The sizes and positions below are fixed pixel
+            // rebound to dtCard in both branches. The sizes and positions below are fixed pixel
             // values for each layout.
-            dtOneCol.Rows.Clear();
+            dtCard.Rows.Clear();
 
             if (rbOneColumn.Checked)
             {
                 this.CreateDataTableOne();
-                dtGrdVwCard.DataSource = dtOneCol;
+                dtGrdVwCard.DataSource = dtCard;
                 this.DGVFormatSingleColumn();
                 dtGrdVwCard.Width = 483;
                 dtGrdVwCard.Height = 301;
@@ -215,7 +215,7 @@ namespace EvsaRo
             else
             {
                 this.CreateDataTableTwo();
-                dtGrdVwCard.DataSource = dtOneCol;
+                dtGrdVwCard.DataSource = dtCard;
                 this.DGVFormatDoubleColumn();
                 dtGrdVwCard.Width = 506;
                 dtGrdVwCard.Height = 294;

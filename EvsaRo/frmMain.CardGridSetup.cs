@@ -47,7 +47,7 @@ namespace EvsaRo
             // Binding must come after CreateDataTableTwo and before DGVFormatDoubleColumn, because
             // the format step reads the grid columns generated from this table. Startup always
             // uses the four-column layout.
-            dtGrdVwCard.DataSource=dtOneCol;
+            dtGrdVwCard.DataSource=dtCard;
             DGVFormatDoubleColumn();
 
             // The queue grid and the additions grid are each bound to their own tables. The format
@@ -87,41 +87,41 @@ namespace EvsaRo
         /// <summary>
         /// Builds the four-column card: 36 rows of two-dice results, first die as tens digit and
         /// second as units, 11 to 66. Set one holds 11 to 26, set two 31 to 46, set three 51 to 66.
-        /// PRN cells start as "??" and ECS cells start empty. It replaces dtOneCol, so the grid
+        /// PRN cells start as "??" and ECS cells start empty. It replaces dtCard, so the grid
         /// shows it only once it is bound again.
         /// </summary>
         private void CreateDataTableTwo ()
         {
-            dtOneCol= new DataTable ();
-            dtOneCol.Columns.Add ("DiceSetOne", typeof(string));
-            dtOneCol.Columns.Add ("PRNOne", typeof(string));
-            dtOneCol.Columns.Add ("ECSOne", typeof(string));
-            dtOneCol.Columns.Add ("PRNOneB", typeof(string));
+            dtCard= new DataTable ();
+            dtCard.Columns.Add ("DiceSetOne", typeof(string));
+            dtCard.Columns.Add ("PRNOne", typeof(string));
+            dtCard.Columns.Add ("ECSOne", typeof(string));
+            dtCard.Columns.Add ("PRNOneB", typeof(string));
 
-            dtOneCol.Columns.Add ("DiceSetTwo", typeof(string));
-            dtOneCol.Columns.Add ("PRNTwo", typeof(string));
-            dtOneCol.Columns.Add ("ECSTwo", typeof(string));
-            dtOneCol.Columns.Add ("PRNTwoB", typeof(string));
+            dtCard.Columns.Add ("DiceSetTwo", typeof(string));
+            dtCard.Columns.Add ("PRNTwo", typeof(string));
+            dtCard.Columns.Add ("ECSTwo", typeof(string));
+            dtCard.Columns.Add ("PRNTwoB", typeof(string));
 
-            dtOneCol.Columns.Add ("DiceSetThree", typeof(string));
-            dtOneCol.Columns.Add ("PRNThree", typeof(string));
-            dtOneCol.Columns.Add ("ECSThree", typeof(string));
-            dtOneCol.Columns.Add ("PRNThreeB", typeof(string));
+            dtCard.Columns.Add ("DiceSetThree", typeof(string));
+            dtCard.Columns.Add ("PRNThree", typeof(string));
+            dtCard.Columns.Add ("ECSThree", typeof(string));
+            dtCard.Columns.Add ("PRNThreeB", typeof(string));
 
             // Each row pairs results that differ only in the first die by 2 and 4. For example, 11
             // sits beside 31 and 51, and 26 beside 46 and 66.
-            dtOneCol.Rows.Add ("11", "??", "", "??", "31", "??", "", "??", "51", "??", "", "??");
-            dtOneCol.Rows.Add ("12", "??", "", "??", "32", "??", "", "??", "52", "??", "", "??");
-            dtOneCol.Rows.Add ("13", "??", "", "??", "33", "??", "", "??", "53", "??", "", "??");
-            dtOneCol.Rows.Add ("14", "??", "", "??", "34", "??", "", "??", "54", "??", "", "??");
-            dtOneCol.Rows.Add ("15", "??", "", "??", "35", "??", "", "??", "55", "??", "", "??");
-            dtOneCol.Rows.Add ("16", "??", "", "??", "36", "??", "", "??", "56", "??", "", "??");
-            dtOneCol.Rows.Add ("21", "??", "", "??", "41", "??", "", "??", "61", "??", "", "??");
-            dtOneCol.Rows.Add ("22", "??", "", "??", "42", "??", "", "??", "62", "??", "", "??");
-            dtOneCol.Rows.Add ("23", "??", "", "??", "43", "??", "", "??", "63", "??", "", "??");
-            dtOneCol.Rows.Add ("24", "??", "", "??", "44", "??", "", "??", "64", "??", "", "??");
-            dtOneCol.Rows.Add ("25", "??", "", "??", "45", "??", "", "??", "65", "??", "", "??");
-            dtOneCol.Rows.Add ("26", "??", "", "??", "46", "??", "", "??", "66", "??", "", "??");
+            dtCard.Rows.Add ("11", "??", "", "??", "31", "??", "", "??", "51", "??", "", "??");
+            dtCard.Rows.Add ("12", "??", "", "??", "32", "??", "", "??", "52", "??", "", "??");
+            dtCard.Rows.Add ("13", "??", "", "??", "33", "??", "", "??", "53", "??", "", "??");
+            dtCard.Rows.Add ("14", "??", "", "??", "34", "??", "", "??", "54", "??", "", "??");
+            dtCard.Rows.Add ("15", "??", "", "??", "35", "??", "", "??", "55", "??", "", "??");
+            dtCard.Rows.Add ("16", "??", "", "??", "36", "??", "", "??", "56", "??", "", "??");
+            dtCard.Rows.Add ("21", "??", "", "??", "41", "??", "", "??", "61", "??", "", "??");
+            dtCard.Rows.Add ("22", "??", "", "??", "42", "??", "", "??", "62", "??", "", "??");
+            dtCard.Rows.Add ("23", "??", "", "??", "43", "??", "", "??", "63", "??", "", "??");
+            dtCard.Rows.Add ("24", "??", "", "??", "44", "??", "", "??", "64", "??", "", "??");
+            dtCard.Rows.Add ("25", "??", "", "??", "45", "??", "", "??", "65", "??", "", "??");
+            dtCard.Rows.Add ("26", "??", "", "??", "46", "??", "", "??", "66", "??", "", "??");
 
             // Fixed size for the four-column layout. The twelve columns alone take three sets of
             // 32 + 44 + 34 + 44, which is 462 pixels, and the rest is left for the row header and
@@ -132,7 +132,7 @@ namespace EvsaRo
 
         /// <summary>
         /// Columns are looked up by the names given in CreateDataTableTwo and exist on the grid
-        /// only after dtOneCol is bound as its DataSource, so this must run after that binding. A
+        /// only after dtCard is bound as its DataSource, so this must run after that binding. A
         /// name missing from the grid returns null and the first property set throws.
         /// </summary>
         private void DGVFormatDoubleColumn()
@@ -242,29 +242,29 @@ namespace EvsaRo
         /// </summary>
         private void CreateDataTableOne ()
         {
-            dtOneCol= new DataTable ();
-            dtOneCol.Columns.Add ("DiceSetOne", typeof(string));
-            dtOneCol.Columns.Add ("PRNOne", typeof(string));
-            dtOneCol.Columns.Add ("ECSOne", typeof(string));
-            dtOneCol.Columns.Add ("DiceSetTwo", typeof(string));
-            dtOneCol.Columns.Add ("PRNTwo", typeof(string));
-            dtOneCol.Columns.Add ("ECSTwo", typeof(string));
-            dtOneCol.Columns.Add ("DiceSetThree", typeof(string));
-            dtOneCol.Columns.Add ("PRNThree", typeof(string));
-            dtOneCol.Columns.Add ("ECSThree", typeof(string));
+            dtCard= new DataTable ();
+            dtCard.Columns.Add ("DiceSetOne", typeof(string));
+            dtCard.Columns.Add ("PRNOne", typeof(string));
+            dtCard.Columns.Add ("ECSOne", typeof(string));
+            dtCard.Columns.Add ("DiceSetTwo", typeof(string));
+            dtCard.Columns.Add ("PRNTwo", typeof(string));
+            dtCard.Columns.Add ("ECSTwo", typeof(string));
+            dtCard.Columns.Add ("DiceSetThree", typeof(string));
+            dtCard.Columns.Add ("PRNThree", typeof(string));
+            dtCard.Columns.Add ("ECSThree", typeof(string));
 
-            dtOneCol.Rows.Add ("11", "??", "", "31", "??", "", "51", "??", "");
-            dtOneCol.Rows.Add ("12", "??", "", "32", "??", "", "52", "??", "");
-            dtOneCol.Rows.Add ("13", "??", "", "33", "??", "", "53", "??", "");
-            dtOneCol.Rows.Add ("14", "??", "", "34", "??", "", "54", "??", "");
-            dtOneCol.Rows.Add ("15", "??", "", "35", "??", "", "55", "??", "");
-            dtOneCol.Rows.Add ("16", "??", "", "36", "??", "", "56", "??", "");
-            dtOneCol.Rows.Add ("21", "??", "", "41", "??", "", "61", "??", "");
-            dtOneCol.Rows.Add ("22", "??", "", "42", "??", "", "62", "??", "");
-            dtOneCol.Rows.Add ("23", "??", "", "43", "??", "", "63", "??", "");
-            dtOneCol.Rows.Add ("24", "??", "", "44", "??", "", "64", "??", "");
-            dtOneCol.Rows.Add ("25", "??", "", "45", "??", "", "65", "??", "");
-            dtOneCol.Rows.Add ("26", "??", "", "46", "??", "", "66", "??", "");
+            dtCard.Rows.Add ("11", "??", "", "31", "??", "", "51", "??", "");
+            dtCard.Rows.Add ("12", "??", "", "32", "??", "", "52", "??", "");
+            dtCard.Rows.Add ("13", "??", "", "33", "??", "", "53", "??", "");
+            dtCard.Rows.Add ("14", "??", "", "34", "??", "", "54", "??", "");
+            dtCard.Rows.Add ("15", "??", "", "35", "??", "", "55", "??", "");
+            dtCard.Rows.Add ("16", "??", "", "36", "??", "", "56", "??", "");
+            dtCard.Rows.Add ("21", "??", "", "41", "??", "", "61", "??", "");
+            dtCard.Rows.Add ("22", "??", "", "42", "??", "", "62", "??", "");
+            dtCard.Rows.Add ("23", "??", "", "43", "??", "", "63", "??", "");
+            dtCard.Rows.Add ("24", "??", "", "44", "??", "", "64", "??", "");
+            dtCard.Rows.Add ("25", "??", "", "45", "??", "", "65", "??", "");
+            dtCard.Rows.Add ("26", "??", "", "46", "??", "", "66", "??", "");
 		}
         /// <summary>
         /// Pairs with CreateDataTableOne. The larger font and wider columns fill the space freed by

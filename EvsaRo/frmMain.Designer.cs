@@ -6,7 +6,7 @@ namespace EvsaRo
     partial class frmMain
     {
         private DataSet tTbls;
-        private DataTable dtOneCol;
+        private DataTable dtCard;
         private DataTable dtAddPlayerToDB;
         private DataTable dtAdditions;
         private DataTable dtPitchers;

@@ -19,39 +19,39 @@ namespace RenroBex
             //-----------------
             // build columns
             //-----------------
-            dtOneCol = new DataTable();
+            dtCard = new DataTable();
 
-            dtOneCol.Columns.Add("DiceSetOne", typeof(string));
-            dtOneCol.Columns.Add("PRNOne", typeof(string));
-            dtOneCol.Columns.Add("ECSOne", typeof(string));
+            dtCard.Columns.Add("DiceSetOne", typeof(string));
+            dtCard.Columns.Add("PRNOne", typeof(string));
+            dtCard.Columns.Add("ECSOne", typeof(string));
 
-            dtOneCol.Columns.Add("DiceSetTwo", typeof(string));
-            dtOneCol.Columns.Add("PRNTwo", typeof(string));
-            dtOneCol.Columns.Add("ECSTwo", typeof(string));
+            dtCard.Columns.Add("DiceSetTwo", typeof(string));
+            dtCard.Columns.Add("PRNTwo", typeof(string));
+            dtCard.Columns.Add("ECSTwo", typeof(string));
 
-            dtOneCol.Columns.Add("DiceSetThree", typeof(string));
-            dtOneCol.Columns.Add("PRNThree", typeof(string));
-            dtOneCol.Columns.Add("ECSThree", typeof(string));
+            dtCard.Columns.Add("DiceSetThree", typeof(string));
+            dtCard.Columns.Add("PRNThree", typeof(string));
+            dtCard.Columns.Add("ECSThree", typeof(string));
 
             //-----------------
             // add rows
             //-----------------
-            dtOneCol.Rows.Add(new object[] { "11", "??", "", "31", "??", "", "51", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "12", "??", "", "32", "??", "", "52", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "13", "??", "", "33", "??", "", "53", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "14", "??", "", "34", "??", "", "54", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "15", "??", "", "35", "??", "", "55", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "16", "??", "", "36", "??", "", "56", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "21", "??", "", "41", "??", "", "61", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "22", "??", "", "42", "??", "", "62", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "23", "??", "", "43", "??", "", "63", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "24", "??", "", "44", "??", "", "64", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "25", "??", "", "45", "??", "", "65", "??", "" });
-            dtOneCol.Rows.Add(new object[] { "26", "??", "", "46", "??", "", "66", "??", "" });
+            dtCard.Rows.Add(new object[] { "11", "??", "", "31", "??", "", "51", "??", "" });
+            dtCard.Rows.Add(new object[] { "12", "??", "", "32", "??", "", "52", "??", "" });
+            dtCard.Rows.Add(new object[] { "13", "??", "", "33", "??", "", "53", "??", "" });
+            dtCard.Rows.Add(new object[] { "14", "??", "", "34", "??", "", "54", "??", "" });
+            dtCard.Rows.Add(new object[] { "15", "??", "", "35", "??", "", "55", "??", "" });
+            dtCard.Rows.Add(new object[] { "16", "??", "", "36", "??", "", "56", "??", "" });
+            dtCard.Rows.Add(new object[] { "21", "??", "", "41", "??", "", "61", "??", "" });
+            dtCard.Rows.Add(new object[] { "22", "??", "", "42", "??", "", "62", "??", "" });
+            dtCard.Rows.Add(new object[] { "23", "??", "", "43", "??", "", "63", "??", "" });
+            dtCard.Rows.Add(new object[] { "24", "??", "", "44", "??", "", "64", "??", "" });
+            dtCard.Rows.Add(new object[] { "25", "??", "", "45", "??", "", "65", "??", "" });
+            dtCard.Rows.Add(new object[] { "26", "??", "", "46", "??", "", "66", "??", "" });
         }
 
         /// <summary>
-        /// Assumes the grid is already bound to dtOneCol with the one-column names; an unknown name
+        /// Assumes the grid is already bound to dtCard with the one-column names; an unknown name
         /// makes the column lookup fail.
         /// </summary>
         private void DGVFormatSingleColumn()
@@ -317,15 +317,15 @@ namespace RenroBex
 
         private void ClearPlayerCard()
         {
-            dtOneCol.Columns.Clear();
-            dtOneCol.Rows.Clear();
+            dtCard.Columns.Clear();
+            dtCard.Rows.Clear();
 
             if (rbOneColumn.Checked)
             {
                 CreateDataTableOne();
                 // The grid must be bound before formatting, because the formatter looks columns up
                 // by the names the binding generates.
-                dtGrdVwCard.DataSource = dtOneCol;
+                dtGrdVwCard.DataSource = dtCard;
 
                 DGVFormatSingleColumn();
 
@@ -338,9 +338,9 @@ namespace RenroBex
             else
             {
                 CreateDataTableTwo();
-                // Both layouts bind the same dtOneCol table; CreateDataTableTwo is expected to
+                // Both layouts bind the same dtCard table; CreateDataTableTwo is expected to
                 // refill it.
-                dtGrdVwCard.DataSource = dtOneCol;
+                dtGrdVwCard.DataSource = dtCard;
 
                 DGVFormatDoubleColumn();
 

@@ -108,9 +108,9 @@ namespace RenroBex
                         sArray = ((string)dtPRN.Rows[baseNumber + i][2]).Split(' ');
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + i][2]).Split(' ');
-                    dtOneCol.Rows[i][1] = sArray[0];
-                    dtOneCol.Rows[i][2] = sArray[1];
-                    dtOneCol.Rows[i][3] = sArray[2];
+                    dtCard.Rows[i][1] = sArray[0];
+                    dtCard.Rows[i][2] = sArray[1];
+                    dtCard.Rows[i][3] = sArray[2];
                 }
                 for (int i = 0; i < 12; i++)
                 {
@@ -119,9 +119,9 @@ namespace RenroBex
                         sArray = ((string)dtPRN.Rows[baseNumber + 12 + i][2]).Split(' ');
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + 12 + i][2]).Split(' ');
-                    dtOneCol.Rows[i][5] = sArray[0];
-                    dtOneCol.Rows[i][6] = sArray[1];
-                    dtOneCol.Rows[i][7] = sArray[2];
+                    dtCard.Rows[i][5] = sArray[0];
+                    dtCard.Rows[i][6] = sArray[1];
+                    dtCard.Rows[i][7] = sArray[2];
                 }
                 for (int i = 0; i < 12; i++)
                 {
@@ -130,9 +130,9 @@ namespace RenroBex
                         sArray = ((string)dtPRN.Rows[baseNumber + 24 + i][2]).Split(' ');
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + 24 + i][2]).Split(' ');
-                    dtOneCol.Rows[i][9] = sArray[0];
-                    dtOneCol.Rows[i][10] = sArray[1];
-                    dtOneCol.Rows[i][11] = sArray[2];
+                    dtCard.Rows[i][9] = sArray[0];
+                    dtCard.Rows[i][10] = sArray[1];
+                    dtCard.Rows[i][11] = sArray[2];
                 }
             }
             else
@@ -146,8 +146,8 @@ namespace RenroBex
                         sArray = ((string)dtPRN.Rows[baseNumber + i][2]).Split(' ');
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + i][2]).Split(' ');
-                    dtOneCol.Rows[i][1] = sArray[0];
-                    dtOneCol.Rows[i][2] = sArray.Length == 2 ? sArray[1] : "";
+                    dtCard.Rows[i][1] = sArray[0];
+                    dtCard.Rows[i][2] = sArray.Length == 2 ? sArray[1] : "";
                 }
                 for (int i = 0; i < 12; i++)
                 {
@@ -156,8 +156,8 @@ namespace RenroBex
                         sArray = ((string)dtPRN.Rows[baseNumber + 12 + i][2]).Split(' ');
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + 12 + i][2]).Split(' ');
-                    dtOneCol.Rows[i][4] = sArray[0];
-                    dtOneCol.Rows[i][5] = sArray.Length == 2 ? sArray[1] : "";
+                    dtCard.Rows[i][4] = sArray[0];
+                    dtCard.Rows[i][5] = sArray.Length == 2 ? sArray[1] : "";
                 }
                 for (int i = 0; i < 12; i++)
                 {
@@ -166,8 +166,8 @@ namespace RenroBex
                         sArray = ((string)dtPRN.Rows[baseNumber + 24 + i][2]).Split(' ');
                     else
                         sArray = ((string)dtPRNExisting.Rows[baseNumber + 24 + i][2]).Split(' ');
-                    dtOneCol.Rows[i][7] = sArray[0];
-                    dtOneCol.Rows[i][8] = sArray.Length == 2 ? sArray[1] : "";
+                    dtCard.Rows[i][7] = sArray[0];
+                    dtCard.Rows[i][8] = sArray.Length == 2 ? sArray[1] : "";
                 }
             }
             dtGrdVwCard.Refresh();
@@ -528,7 +528,7 @@ namespace RenroBex
             {
                 DataRow[] foundRows = dtPRN.Select($"ID = {FCurrentPlayer}");
                 int i = 0;
-                foreach (DataRow drowCol in dtOneCol.Rows)
+                foreach (DataRow drowCol in dtCard.Rows)
                 {
                     // These cells must hold strings. A DBNull cell makes the cast throw
                     // InvalidCastException.
@@ -557,7 +557,7 @@ namespace RenroBex
             {
                 DataRow[] foundRows = dtPRN.Select($"ID = {FCurrentPlayer}");
                 int i = 0;
-                foreach (DataRow drowCol in dtOneCol.Rows)
+                foreach (DataRow drowCol in dtCard.Rows)
                 {
                     string optSF = (string)drowCol["ECSOne"];
                     if (optSF.Trim().Equals(""))

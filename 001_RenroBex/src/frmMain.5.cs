@@ -431,12 +431,12 @@ namespace RenroBex
                     {
                         foundDRows = dtPRNExisting.Select(String.Format("ID = {0}", FCurrentPlayer));
                     }
-                    // Each dtOneCol row i fills three result slots of the player: i, i + 12 and i
+                    // Each dtCard row i fills three result slots of the player: i, i + 12 and i
                     // + 24. Row 0 fills slots 0, 12 and 24, and row 11 fills slots 11, 23 and 35.
                     // The player therefore needs at least i + 25 PRN rows, otherwise the index
                     // throws and the outer catch cancels the save.
                     int i = 0;
-                    foreach (System.Data.DataRow dr in dtOneCol.Rows)
+                    foreach (System.Data.DataRow dr in dtCard.Rows)
                     {
                         
                         String sECS;
@@ -500,10 +500,10 @@ namespace RenroBex
                     {
                         foundDRows = dtPRNExisting.Select(String.Format("ID = {0}", FCurrentPlayer));
                     }
-                    // This branch also reads dtOneCol, adding each row's B values, and fills the
+                    // This branch also reads dtCard, adding each row's B values, and fills the
                     // same 0/12/24 slot layout.
                     int i = 0;
-                    foreach (System.Data.DataRow dr in dtOneCol.Rows)
+                    foreach (System.Data.DataRow dr in dtCard.Rows)
                     {
                         String sECS;
                         String sPRNB;

@@ -117,26 +117,26 @@ namespace RenroBex
                 {
                     string[] strStats = pc.ArrayResult[i + j].Split(' ');
 
-                    dtOneCol.Rows[j][1] = strStats[0];
-                    dtOneCol.Rows[j][2] = strStats[1];
-                    dtOneCol.Rows[j][3] = strStats[2];
+                    dtCard.Rows[j][1] = strStats[0];
+                    dtCard.Rows[j][2] = strStats[1];
+                    dtCard.Rows[j][3] = strStats[2];
                 }
 
                 for (int k = 0; k < 12; k++)
                 {
                     string[] strStats = pc.ArrayResult[i + 12 + k].Split(' ');
 
-                    dtOneCol.Rows[k][5] = strStats[0];
-                    dtOneCol.Rows[k][6] = strStats[1];
-                    dtOneCol.Rows[k][7] = strStats[2];
+                    dtCard.Rows[k][5] = strStats[0];
+                    dtCard.Rows[k][6] = strStats[1];
+                    dtCard.Rows[k][7] = strStats[2];
                 }
                 for (int l = 0; l < 12; l++)
                 {
                     string[] strStats = pc.ArrayResult[i + 24 + l].Split(' ');
 
-                    dtOneCol.Rows[l][9] = strStats[0];
-                    dtOneCol.Rows[l][10] = strStats[1];
-                    dtOneCol.Rows[l][11] = strStats[2];
+                    dtCard.Rows[l][9] = strStats[0];
+                    dtCard.Rows[l][10] = strStats[1];
+                    dtCard.Rows[l][11] = strStats[2];
                 }
             }
             else
@@ -148,33 +148,33 @@ namespace RenroBex
                 {
                     string[] strStats = pc.ArrayResult[i + m].Split(' ');
 
-                    dtOneCol.Rows[m][1] = strStats[0];
+                    dtCard.Rows[m][1] = strStats[0];
 
                     if (strStats.Length == 2)
                     {
-                        dtOneCol.Rows[m][2] = strStats[1];
+                        dtCard.Rows[m][2] = strStats[1];
                     }
                 }
                 for (int n = 0; n < 12; n++)
                 {
                     string[] strStats = pc.ArrayResult[i + 12 + n].Split(' ');
 
-                    dtOneCol.Rows[n][4] = strStats[0];
+                    dtCard.Rows[n][4] = strStats[0];
 
                     if (strStats.Length == 2)
                     {
-                        dtOneCol.Rows[n][5] = strStats[1];
+                        dtCard.Rows[n][5] = strStats[1];
                     }
                 }
                 for (int p = 0; p < 12; p++)
                 {
                     string[] strStats = pc.ArrayResult[i + 24 + p].Split(' ');
 
-                    dtOneCol.Rows[p][7] = strStats[0];
+                    dtCard.Rows[p][7] = strStats[0];
 						
 						if (strStats.Length == 2) 
 						{
-              			  	dtOneCol.Rows[p][8] = strStats[1];
+              			  	dtCard.Rows[p][8] = strStats[1];
 						}
                 }
             }

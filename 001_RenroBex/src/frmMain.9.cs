@@ -518,10 +518,10 @@ namespace RenroBex
                 {
                     dtPRN.Select(string.Format("ID = {0}", FCurrentPlayer));
                     int i = 0;
-                    // Each of the twelve dtOneCol rows fills one slot in each card column. Row i
+                    // Each of the twelve dtCard rows fills one slot in each card column. Row i
                     // goes to ArrayResult[i], [i + 12] and [i + 24], so row 0 fills 0, 12 and 24.
                     // More than twelve rows would run past the 36 slots.
-                    foreach (DataRow row in dtOneCol.Rows)
+                    foreach (DataRow row in dtCard.Rows)
                     {
                         // On a single-column card the ECS text is added after one space only when
                         // it is not blank. The result is either the PRN value alone or the PRN
@@ -570,7 +570,7 @@ namespace RenroBex
                 {
                     dtPRN.Select(string.Format("ID = {0}", FCurrentPlayer));
                     int i = 0;
-                    foreach (DataRow row in dtOneCol.Rows)
+                    foreach (DataRow row in dtCard.Rows)
                     {
                         // On a two-column card a blank ECS is written as "-". This keeps every
                         // result as three space-separated parts: PRN, ECS and the B value.

@@ -15,7 +15,7 @@ namespace RenroBex {
         const string C_PROVIDER_NAME = "Microsoft.Jet.OleDb.4.0";
         const string C_VERSION = "1.0a";
 
-        System.Data.DataTable dtOneCol;
+        System.Data.DataTable dtCard;
         System.Data.DataTable dtAddPlayerToDB;
         System.Data.DataTable dtExistingPlayerToDB;
         System.Data.DataTable dtAdditions;
@@ -195,7 +195,7 @@ namespace RenroBex {
             }
 
             CreateDataTableTwo();
-            dtGrdVwCard.DataSource = dtOneCol;
+            dtGrdVwCard.DataSource = dtCard;
             DGVFormatDoubleColumn();
 
             // Two separate tables with the same schema, so added players and changed existing
@@ -283,36 +283,36 @@ namespace RenroBex {
         /// set three holds 5 or 6.
         /// </summary>
         private void CreateDataTableTwo() {
-            dtOneCol = new DataTable();
+            dtCard = new DataTable();
             // Each dice set has four columns: the roll, a PRN, an ecs, and a second PRN. The names
             // must match those used in DGVFormatDoubleColumn.
-            dtOneCol.Columns.Add("DiceSetOne", typeof(string));
-            dtOneCol.Columns.Add("PRNOne", typeof(string));
-            dtOneCol.Columns.Add("ECSOne", typeof(string));
-            dtOneCol.Columns.Add("PRNOneB", typeof(string));
-            dtOneCol.Columns.Add("DiceSetTwo", typeof(string));
-            dtOneCol.Columns.Add("PRNTwo", typeof(string));
-            dtOneCol.Columns.Add("ECSTwo", typeof(string));
-            dtOneCol.Columns.Add("PRNTwoB", typeof(string));
-            dtOneCol.Columns.Add("DiceSetThree", typeof(string));
-            dtOneCol.Columns.Add("PRNThree", typeof(string));
-            dtOneCol.Columns.Add("ECSThree", typeof(string));
-            dtOneCol.Columns.Add("PRNThreeB", typeof(string));
+            dtCard.Columns.Add("DiceSetOne", typeof(string));
+            dtCard.Columns.Add("PRNOne", typeof(string));
+            dtCard.Columns.Add("ECSOne", typeof(string));
+            dtCard.Columns.Add("PRNOneB", typeof(string));
+            dtCard.Columns.Add("DiceSetTwo", typeof(string));
+            dtCard.Columns.Add("PRNTwo", typeof(string));
+            dtCard.Columns.Add("ECSTwo", typeof(string));
+            dtCard.Columns.Add("PRNTwoB", typeof(string));
+            dtCard.Columns.Add("DiceSetThree", typeof(string));
+            dtCard.Columns.Add("PRNThree", typeof(string));
+            dtCard.Columns.Add("ECSThree", typeof(string));
+            dtCard.Columns.Add("PRNThreeB", typeof(string));
 
             // PRN cells start as "??" and ecs cells start empty. Within a set, the first die
             // advances every six rows. For example, row 7 of set one is 21.
-            dtOneCol.Rows.Add("11", "??", "", "??", "31", "??", "", "??", "51", "??", "", "??");
-            dtOneCol.Rows.Add("12", "??", "", "??", "32", "??", "", "??", "52", "??", "", "??");
-            dtOneCol.Rows.Add("13", "??", "", "??", "33", "??", "", "??", "53", "??", "", "??");
-            dtOneCol.Rows.Add("14", "??", "", "??", "34", "??", "", "??", "54", "??", "", "??");
-            dtOneCol.Rows.Add("15", "??", "", "??", "35", "??", "", "??", "55", "??", "", "??");
-            dtOneCol.Rows.Add("16", "??", "", "??", "36", "??", "", "??", "56", "??", "", "??");
-            dtOneCol.Rows.Add("21", "??", "", "??", "41", "??", "", "??", "61", "??", "", "??");
-            dtOneCol.Rows.Add("22", "??", "", "??", "42", "??", "", "??", "62", "??", "", "??");
-            dtOneCol.Rows.Add("23", "??", "", "??", "43", "??", "", "??", "63", "??", "", "??");
-            dtOneCol.Rows.Add("24", "??", "", "??", "44", "??", "", "??", "64", "??", "", "??");
-            dtOneCol.Rows.Add("25", "??", "", "??", "45", "??", "", "??", "65", "??", "", "??");
-            dtOneCol.Rows.Add("26", "??", "", "??", "46", "??", "", "??", "66", "??", "", "??");
+            dtCard.Rows.Add("11", "??", "", "??", "31", "??", "", "??", "51", "??", "", "??");
+            dtCard.Rows.Add("12", "??", "", "??", "32", "??", "", "??", "52", "??", "", "??");
+            dtCard.Rows.Add("13", "??", "", "??", "33", "??", "", "??", "53", "??", "", "??");
+            dtCard.Rows.Add("14", "??", "", "??", "34", "??", "", "??", "54", "??", "", "??");
+            dtCard.Rows.Add("15", "??", "", "??", "35", "??", "", "??", "55", "??", "", "??");
+            dtCard.Rows.Add("16", "??", "", "??", "36", "??", "", "??", "56", "??", "", "??");
+            dtCard.Rows.Add("21", "??", "", "??", "41", "??", "", "??", "61", "??", "", "??");
+            dtCard.Rows.Add("22", "??", "", "??", "42", "??", "", "??", "62", "??", "", "??");
+            dtCard.Rows.Add("23", "??", "", "??", "43", "??", "", "??", "63", "??", "", "??");
+            dtCard.Rows.Add("24", "??", "", "??", "44", "??", "", "??", "64", "??", "", "??");
+            dtCard.Rows.Add("25", "??", "", "??", "45", "??", "", "??", "65", "??", "", "??");
+            dtCard.Rows.Add("26", "??", "", "??", "46", "??", "", "??", "66", "??", "", "??");
 
 
             // The 12 columns take 3 × (32 + 44 + 34 + 44) = 462 pixels, so a width of 506 leaves
@@ -323,7 +323,7 @@ namespace RenroBex {
 
         }
         /// <summary>
-        /// Requires dtGrdVwCard to be bound to dtOneCol already. Looking up a column name that does
+        /// Requires dtGrdVwCard to be bound to dtCard already. Looking up a column name that does
         /// not exist returns null, so the first property access on it would throw.
         /// </summary>
         private void DGVFormatDoubleColumn() {
