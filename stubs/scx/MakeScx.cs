@@ -1,6 +1,6 @@
 // Stand-in for the game's .scx file: writes a sample System.Data.DataSet with BinaryFormatter,
-// shaped as the card editor reads it (RenroBex frmMain.3.cs CheckForExistingSCXFile, frmMain.6.cs
-// GetPlayer). Usage: mono MakeScx.exe <seasonYear> <out.scx> [firstPlayerID, default 1]
+// shaped as the card editor reads it (RenroBex frmMain.GridsAndScxFile.cs CheckForExistingSCXFile,
+// frmMain.ScxPlayerLookup.cs GetPlayer). Usage: mono MakeScx.exe <seasonYear> <out.scx> [firstPlayerID, default 1]
 // Year 1111: Tables[0] players, Tables[1] pitchers, stored plain. Other years: Tables[0] a filler
 // "Season" table, Tables[1] players, Tables[2] pitchers; in the player table ID is stored as the
 // index i with map[i] == ID (map = meltenexABC Alice/Betty/Charly for year%10%3 = 0/1/2), and
