@@ -268,13 +268,13 @@ namespace RenroBex
                     else
                     {
                         int mod = FNP3Year - ((FNP3Year / 10) * 10);
-                        int[] OneTwoThree;
+                        int[] idTable;
                         if (mod % 3 == 0)
                         {
-                            OneTwoThree = meltenexABC.GetAlice();
+                            idTable = ScxIdTables.GetAlice();
                             foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
                             {
-                                drPlayerStats["ID"] = OneTwoThree[(int)drPlayerStats["ID"]];
+                                drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
                                 string tempPosBefore = (string)drPlayerStats["Positions"];
                                 drPlayerStats["Positions"] = UnPositions(tempPosBefore);
@@ -284,10 +284,10 @@ namespace RenroBex
                         }
                         else if (mod % 3 == 1)
                         {
-                            OneTwoThree = meltenexABC.GetBetty();
+                            idTable = ScxIdTables.GetBetty();
                             foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
                             {
-                                drPlayerStats["ID"] = OneTwoThree[(int)drPlayerStats["ID"]];
+                                drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
                                 string tempPosBefore = (string)drPlayerStats["Positions"];
                                 drPlayerStats["Positions"] = UnPositions(tempPosBefore);
@@ -297,10 +297,10 @@ namespace RenroBex
                         }
                         else if (mod % 3 == 2)
                         {
-                            OneTwoThree = meltenexABC.GetCharly();
+                            idTable = ScxIdTables.GetCharly();
                             foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
                             {
-                                drPlayerStats["ID"] = OneTwoThree[(int)drPlayerStats["ID"]];
+                                drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
                                 string tempPosBefore = (string)drPlayerStats["Positions"];
                                 drPlayerStats["Positions"] = UnPositions(tempPosBefore);

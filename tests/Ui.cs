@@ -84,7 +84,7 @@ namespace NPIIICard.Tests
             string src = Path.Combine(root, "stubs", "scx", "MakeScx.cs");
             if (File.GetLastWriteTime(exe) < File.GetLastWriteTime(src))
                 Exec("mcs", "-out:\"" + exe + "\" -r:System.Data.dll -r:System.Xml.dll \"" + src
-                    + "\" \"" + Path.Combine(root, "RenroBex", "meltenexABC.cs") + "\"");
+                    + "\" \"" + Path.Combine(root, "RenroBex", "ScxIdTables.cs") + "\"");
             string path = Path.Combine(ExeFolder, file);
             Exec("mono", "\"" + exe + "\" " + year + " \"" + path + "\"");
             return path;

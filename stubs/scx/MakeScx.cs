@@ -3,7 +3,7 @@
 // frmMain.ScxPlayerLookup.cs GetPlayer). Usage: mono MakeScx.exe <seasonYear> <out.scx> [firstPlayerID, default 1]
 // Year 1111: Tables[0] players, Tables[1] pitchers, stored plain. Other years: Tables[0] a filler
 // "Season" table, Tables[1] players, Tables[2] pitchers; in the player table ID is stored as the
-// index i with map[i] == ID (map = meltenexABC Alice/Betty/Charly for year%10%3 = 0/1/2), and
+// index i with map[i] == ID (map = ScxIdTables Alice/Betty/Charly for year%10%3 = 0/1/2), and
 // Positions and strResult are scrambled (inverse of UnPositions/UnPRN). Pitcher IDs stay plain,
 // as the editor looks them up without unmapping.
 using System;
@@ -46,7 +46,7 @@ static class MakeScx
         int year = int.Parse(a[0]), id = a.Length > 2 ? int.Parse(a[2]) : 1;
         bool plain = year == 1111;
         int mod = year - (year / 10) * 10;
-        int[] map = mod % 3 == 0 ? meltenexABC.GetAlice() : mod % 3 == 1 ? meltenexABC.GetBetty() : meltenexABC.GetCharly();
+        int[] map = mod % 3 == 0 ? ScxIdTables.GetAlice() : mod % 3 == 1 ? ScxIdTables.GetBetty() : ScxIdTables.GetCharly();
 
         var pl = T("Players", "ID TwoColumn IsPitcher Injury Speed E53 HRCheck GPlayed DG PA GPitched GS",
                    "OBP SLG IP ERA", "CanPitch Positions Steal LMN GHI strResult");

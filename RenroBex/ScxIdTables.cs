@@ -1,9 +1,9 @@
 namespace RenroBex
 {
   /// <summary>
-  /// Для работы с таблицами
+  /// The three fixed tables that map a player row of an .scx file to its player ID.
   /// </summary>
-  class meltenexABC
+  class ScxIdTables
   {
     
     /// <summary>
