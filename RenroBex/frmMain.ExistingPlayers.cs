@@ -291,14 +291,14 @@ namespace RenroBex
                     // saved player is appended with a trailing comma.
                     strExistingIN = string.Format("{0}{1},", strExistingIN, pc.PlayerID);
 
-                    dataGridView2.DataSource = null;
+                    dtGrdVwExisting.DataSource = null;
                     dtExistingPlayerToDB.Rows.Clear();
                     dtExistingPlayers.Rows.Clear();
                     dtPRNExisting.Rows.Clear();
                     dtExistingPitchers.Rows.Clear();
                     dtExistingPlayerToDB = CreatePlayerDBTable();
                     existingExistingPlayers(strExistingIN);
-                    dataGridView2.DataSource = dtExistingPlayerToDB;
+                    dtGrdVwExisting.DataSource = dtExistingPlayerToDB;
                     FormatExistingPlayerDB();
                     int iPlayerInsertedID = int.Parse(txtBxPID.Text.Trim());
                     rbEditExisting.Checked = true;
@@ -307,14 +307,14 @@ namespace RenroBex
                     // not, row[0] throws and the catch below reports it.
                     row = dtExistingPlayerToDB.Select(string.Format("ID = {0}", iPlayerInsertedID));
                     int i = dtExistingPlayerToDB.Rows.IndexOf(row[0]);
-                    dataGridView2.CurrentCell = dataGridView2.Rows[i].Cells[0];
+                    dtGrdVwExisting.CurrentCell = dtGrdVwExisting.Rows[i].Cells[0];
                     // Clearing and then setting Selected makes SelectionChanged run with the row
                     // selected, which reloads pc for the newly inserted player.
-                    dataGridView2.Rows[i].Selected = false;
-                    dataGridView2.Rows[i].Selected = true;
+                    dtGrdVwExisting.Rows[i].Selected = false;
+                    dtGrdVwExisting.Rows[i].Selected = true;
                     lblExisting.Text = string.Format("{0} (Existing Players Changed - {1})",
                         Path.GetFileNameWithoutExtension(FDBLocation), dtExistingPlayers.Rows.Count);
-                    if (dataGridView2.RowCount > 0)
+                    if (dtGrdVwExisting.RowCount > 0)
                     {
                         rbEditExisting.Enabled = true;
                     }
@@ -352,11 +352,11 @@ namespace RenroBex
         #endregion
         
         #region * * * Data Grid Changes and Player Display * * *
-        private void dataGridView2_SelectionChanged(object sender, EventArgs e)
+        private void dtGrdVwExisting_SelectionChanged(object sender, EventArgs e)
         {
             // This ignores selection changes that leave no selected current row, such as while the
             // grid is being rebound.
-            if (dataGridView2.CurrentRow == null || !dataGridView2.CurrentRow.Selected)
+            if (dtGrdVwExisting.CurrentRow == null || !dtGrdVwExisting.CurrentRow.Selected)
             {
                 return;
             }
@@ -371,7 +371,7 @@ namespace RenroBex
                 ClearFields();
                 // The first cell holds the player ID as an int. Any other type makes the cast
                 // throw.
-                FCurrentPlayer = (int)dataGridView2.SelectedRows[0].Cells[0].Value;
+                FCurrentPlayer = (int)dtGrdVwExisting.SelectedRows[0].Cells[0].Value;
                 GetPlayerHeaderData(FCurrentPlayer, false);
                 pc = new EditCardClasses.PlayerCardClass();
                 pc.PlayerID = FCurrentPlayer;
@@ -889,7 +889,7 @@ namespace RenroBex
                                         // becomes ",34,", then Substring(1) gives "34,".
                                         strExistingIN = string.Format(",{0}", strExistingIN)
                                             .Replace(string.Format(",{0},", pc.PlayerID), ",").Substring(1);
-                                        dataGridView2.DataSource = null;
+                                        dtGrdVwExisting.DataSource = null;
                                         dtExistingPlayerToDB.Rows.Clear();
                                         dtExistingPlayers.Rows.Clear();
                                         dtPRNExisting.Rows.Clear();
@@ -904,12 +904,12 @@ namespace RenroBex
                                         else
                                         {
                                             rbEditExisting.Enabled = false;
-                                            if(dataGridView1.RowCount > 0)
+                                            if(dtGrdVwAdditional.RowCount > 0)
                                                 rbEditAdditional.Checked = true;
                                             else
                                                 rbAddToExisting.Checked = true;
                                         }
-                                        dataGridView2.DataSource = dtExistingPlayerToDB;
+                                        dtGrdVwExisting.DataSource = dtExistingPlayerToDB;
                                         FormatExistingPlayerDB();
                                         lblExisting.Text = string.Format("{0} (Existing Players Changed - {1})",
                                             Path.GetFileNameWithoutExtension(FDBLocation), dtExistingPlayers.Rows.Count);

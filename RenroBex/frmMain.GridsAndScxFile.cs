@@ -17,74 +17,74 @@ namespace RenroBex
         #region Player Database Format
         private void FormatPlayerDB()
         {
-            dataGridView1.ReadOnly = true;
-            dataGridView1.MultiSelect = false;
-            dataGridView1.Font = new Font("Arial", 10);
+            dtGrdVwAdditional.ReadOnly = true;
+            dtGrdVwAdditional.MultiSelect = false;
+            dtGrdVwAdditional.Font = new Font("Arial", 10);
 
-            dataGridView1.Columns["ID"].ReadOnly = true;
-            dataGridView1.Columns["ID"].Width = 56;
-            dataGridView1.Columns["ID"].HeaderCell.Value = "PID";
-            dataGridView1.Columns["ID"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            dataGridView1.Columns["ID"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            dataGridView1.Columns["ID"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dtGrdVwAdditional.Columns["ID"].ReadOnly = true;
+            dtGrdVwAdditional.Columns["ID"].Width = 56;
+            dtGrdVwAdditional.Columns["ID"].HeaderCell.Value = "PID";
+            dtGrdVwAdditional.Columns["ID"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dtGrdVwAdditional.Columns["ID"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dtGrdVwAdditional.Columns["ID"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
-            dataGridView1.Columns["CardNameOne"].Visible = false;
-            dataGridView1.Columns["CardNameTwo"].Visible = false;
-            dataGridView1.Columns["IsPitcher"].Visible = false;
-            dataGridView1.Columns["Bats"].Visible = false;
-            dataGridView1.Columns["Throws"].Visible = false;
+            dtGrdVwAdditional.Columns["CardNameOne"].Visible = false;
+            dtGrdVwAdditional.Columns["CardNameTwo"].Visible = false;
+            dtGrdVwAdditional.Columns["IsPitcher"].Visible = false;
+            dtGrdVwAdditional.Columns["Bats"].Visible = false;
+            dtGrdVwAdditional.Columns["Throws"].Visible = false;
 
-            dataGridView1.Columns["ShortName"].ReadOnly = true;
-            dataGridView1.Columns["ShortName"].Width = 240;
-            dataGridView1.Columns["ShortName"].HeaderCell.Value = "Name";
-            dataGridView1.Columns["ShortName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView1.Columns["ShortName"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView1.Columns["ShortName"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dtGrdVwAdditional.Columns["ShortName"].ReadOnly = true;
+            dtGrdVwAdditional.Columns["ShortName"].Width = 240;
+            dtGrdVwAdditional.Columns["ShortName"].HeaderCell.Value = "Name";
+            dtGrdVwAdditional.Columns["ShortName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwAdditional.Columns["ShortName"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwAdditional.Columns["ShortName"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
-            dataGridView1.Columns["TID"].Visible = false;
+            dtGrdVwAdditional.Columns["TID"].Visible = false;
 
-            dataGridView1.Columns["Team"].ReadOnly = true;
-            dataGridView1.Columns["Team"].Width = 136;
-            dataGridView1.Columns["Team"].HeaderCell.Value = "Team";
-            dataGridView1.Columns["Team"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView1.Columns["Team"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView1.Columns["Team"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dtGrdVwAdditional.Columns["Team"].ReadOnly = true;
+            dtGrdVwAdditional.Columns["Team"].Width = 136;
+            dtGrdVwAdditional.Columns["Team"].HeaderCell.Value = "Team";
+            dtGrdVwAdditional.Columns["Team"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwAdditional.Columns["Team"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwAdditional.Columns["Team"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
         }
         private void FormatExistingPlayerDB()
         {
-            dataGridView2.ReadOnly = true;
-            dataGridView2.MultiSelect = false;
-            dataGridView2.Font = new Font("Arial", 10);
+            dtGrdVwExisting.ReadOnly = true;
+            dtGrdVwExisting.MultiSelect = false;
+            dtGrdVwExisting.Font = new Font("Arial", 10);
 
-            dataGridView2.Columns["ID"].ReadOnly = true;
-            dataGridView2.Columns["ID"].Width = 56;
-            dataGridView2.Columns["ID"].HeaderCell.Value = "PID";
-            dataGridView2.Columns["ID"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            dataGridView2.Columns["ID"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            dataGridView2.Columns["ID"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dtGrdVwExisting.Columns["ID"].ReadOnly = true;
+            dtGrdVwExisting.Columns["ID"].Width = 56;
+            dtGrdVwExisting.Columns["ID"].HeaderCell.Value = "PID";
+            dtGrdVwExisting.Columns["ID"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dtGrdVwExisting.Columns["ID"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dtGrdVwExisting.Columns["ID"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
-            dataGridView2.Columns["CardNameOne"].Visible = false;
-            dataGridView2.Columns["CardNameTwo"].Visible = false;
-            dataGridView2.Columns["IsPitcher"].Visible = false;
-            dataGridView2.Columns["Bats"].Visible = false;
-            dataGridView2.Columns["Throws"].Visible = false;
+            dtGrdVwExisting.Columns["CardNameOne"].Visible = false;
+            dtGrdVwExisting.Columns["CardNameTwo"].Visible = false;
+            dtGrdVwExisting.Columns["IsPitcher"].Visible = false;
+            dtGrdVwExisting.Columns["Bats"].Visible = false;
+            dtGrdVwExisting.Columns["Throws"].Visible = false;
 
-            dataGridView2.Columns["ShortName"].ReadOnly = true;
-            dataGridView2.Columns["ShortName"].Width = 240;
-            dataGridView2.Columns["ShortName"].HeaderCell.Value = "Name";
-            dataGridView2.Columns["ShortName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView2.Columns["ShortName"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView2.Columns["ShortName"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dtGrdVwExisting.Columns["ShortName"].ReadOnly = true;
+            dtGrdVwExisting.Columns["ShortName"].Width = 240;
+            dtGrdVwExisting.Columns["ShortName"].HeaderCell.Value = "Name";
+            dtGrdVwExisting.Columns["ShortName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwExisting.Columns["ShortName"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwExisting.Columns["ShortName"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
-            dataGridView2.Columns["TID"].Visible = false;
+            dtGrdVwExisting.Columns["TID"].Visible = false;
 
-            dataGridView2.Columns["Team"].ReadOnly = true;
-            dataGridView2.Columns["Team"].Width = 136;
-            dataGridView2.Columns["Team"].HeaderCell.Value = "Team";
-            dataGridView2.Columns["Team"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView2.Columns["Team"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            dataGridView2.Columns["Team"].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dtGrdVwExisting.Columns["Team"].ReadOnly = true;
+            dtGrdVwExisting.Columns["Team"].Width = 136;
+            dtGrdVwExisting.Columns["Team"].HeaderCell.Value = "Team";
+            dtGrdVwExisting.Columns["Team"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwExisting.Columns["Team"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dtGrdVwExisting.Columns["Team"].SortMode = DataGridViewColumnSortMode.NotSortable;
 
         }
 
@@ -252,18 +252,18 @@ namespace RenroBex
             if (File.Exists(sFilePathName))
             {
                 GetSeasonSpecficData();
-                fullVTables = null;
+                scxTables = null;
                 FileStream aFile = new FileStream(sFilePathName, FileMode.Open);
                 BinaryFormatter binFormat = new BinaryFormatter();
                 binFormat.Binder = new ScxBinder();
                 try
                 {
-                    fullVTables = (DataSet)binFormat.Deserialize(aFile);
+                    scxTables = (DataSet)binFormat.Deserialize(aFile);
 
                     if (FNP3Year == 1111)
                     {
-                        dataGridView3.DataSource = fullVTables.Tables[1];
-                        dataGridView4.DataSource = fullVTables.Tables[0];
+                        dtGrdVwScxPitchers.DataSource = scxTables.Tables[1];
+                        dtGrdVwScxPlayers.DataSource = scxTables.Tables[0];
                     }
                     else
                     {
@@ -272,7 +272,7 @@ namespace RenroBex
                         if (mod % 3 == 0)
                         {
                             idTable = ScxIdTables.GetAlice();
-                            foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
+                            foreach (DataRow drPlayerStats in scxTables.Tables[1].Rows)
                             {
                                 drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
@@ -285,7 +285,7 @@ namespace RenroBex
                         else if (mod % 3 == 1)
                         {
                             idTable = ScxIdTables.GetBetty();
-                            foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
+                            foreach (DataRow drPlayerStats in scxTables.Tables[1].Rows)
                             {
                                 drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
@@ -298,7 +298,7 @@ namespace RenroBex
                         else if (mod % 3 == 2)
                         {
                             idTable = ScxIdTables.GetCharly();
-                            foreach (DataRow drPlayerStats in fullVTables.Tables[1].Rows)
+                            foreach (DataRow drPlayerStats in scxTables.Tables[1].Rows)
                             {
                                 drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
@@ -309,8 +309,8 @@ namespace RenroBex
                             }
                         }
 
-                        dataGridView3.DataSource = fullVTables.Tables[2];
-                        dataGridView4.DataSource = fullVTables.Tables[1];
+                        dtGrdVwScxPitchers.DataSource = scxTables.Tables[2];
+                        dtGrdVwScxPlayers.DataSource = scxTables.Tables[1];
                     }
 
                     return true;

@@ -92,9 +92,9 @@ namespace RenroBex
             // must match the block order. For example, grid row 3 reads rows 108 to 143.
             int baseNumber = 0;
             if (bAdditionalPlayers)
-                baseNumber = dataGridView1.SelectedRows[0].Index;
+                baseNumber = dtGrdVwAdditional.SelectedRows[0].Index;
             else
-                baseNumber = dataGridView2.SelectedRows[0].Index;
+                baseNumber = dtGrdVwExisting.SelectedRows[0].Index;
             baseNumber *= 36;
             // A two-column card stores three space-separated tokens per row, and a row with fewer
             // throws IndexOutOfRangeException. Rows 0-11 go to columns 1-3, rows 12-23 to columns
@@ -375,18 +375,18 @@ namespace RenroBex
         /// the grid is cleared or repopulated. Otherwise it clears the form, loads the player, then
         /// builds the card object from the form controls rather than from the rows.
         /// </summary>
-        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
+        private void dtGrdVwAdditional_SelectionChanged(object sender, EventArgs e)
         {
-            if (dataGridView1.CurrentRow == null)
+            if (dtGrdVwAdditional.CurrentRow == null)
                 return;
-            if (!(dataGridView1.CurrentRow.Selected))
+            if (!(dtGrdVwAdditional.CurrentRow.Selected))
                 return;
 
             // Clearing first keeps the fielding boxes and pitching fields of the previous player
             // from carrying over.
             ClearFields();
 
-            FCurrentPlayer = (int)dataGridView1.SelectedRows[0].Cells[0].Value;
+            FCurrentPlayer = (int)dtGrdVwAdditional.SelectedRows[0].Cells[0].Value;
             GetPlayerHeaderData(FCurrentPlayer, true);
             pc = new EditCardClasses.PlayerCardClass();
             pc.PlayerID = FCurrentPlayer;

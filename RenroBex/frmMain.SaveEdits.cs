@@ -34,12 +34,12 @@ namespace RenroBex
             int featuresInjury;
             int featuresSpeed;
             String featuresPositions;
-            int featuresE53;
             int featuresTwoColumn;
+            int featuresE53;
             int featuresIsPitcher;
             int featuresGPlayed;
             int featuresDG;
-            int featuresPitchA;
+            int featuresPA;
             String featuresCanPitch;
             double featuresOBP;
             double featuresSLG;
@@ -97,7 +97,7 @@ namespace RenroBex
                 featuresSpeed = 0;
                 featuresGPlayed = 0;
                 featuresDG = 0;
-                featuresPitchA = 0;
+                featuresPA = 0;
                 featuresCanPitch = "";
                 featuresIsPitcher = 0;
                 featuresGPitched = 0;
@@ -151,20 +151,20 @@ namespace RenroBex
                 //
                 // Columns - the value of the bit is the column as shown by the online version
                 //
-                featuresE53 = 1;
-                featuresTwoColumn = 0;
+                featuresTwoColumn = 1;
+                featuresE53 = 0;
                 if (rbTwoColumn.Checked)
                 {
                     // DataGridView's indexer is [column, row]: this reads column 9 of row 2 for
                     // two-column cards and column 7 of row 2 otherwise. A null cell converts to 0,
                     // while non-numeric text throws FormatException, which the outer catch turns
                     // into "Changes NOT saved".
-                    featuresTwoColumn = Convert.ToInt32(dtGrdVwCard[9, 2].Value);
+                    featuresE53 = Convert.ToInt32(dtGrdVwCard[9, 2].Value);
                 }
                 else
                 {
-                    featuresTwoColumn = Convert.ToInt32(dtGrdVwCard[7, 2].Value);
-                    featuresE53 = 0;
+                    featuresE53 = Convert.ToInt32(dtGrdVwCard[7, 2].Value);
+                    featuresTwoColumn = 0;
                 }
 
 
@@ -318,11 +318,11 @@ namespace RenroBex
 
                 try
                 {
-                    featuresPitchA = Int32.Parse(txtBxPA.Text.Trim());
+                    featuresPA = Int32.Parse(txtBxPA.Text.Trim());
                 }
                 catch
                 {
-                    featuresPitchA = 0;
+                    featuresPA = 0;
                 }
 
                 try
@@ -400,8 +400,8 @@ namespace RenroBex
                 foundDRow["Steal"] = txtBxJumpRating.Text.Trim();
                 // The E53 column receives the cell value read from the card grid, and the
                 // TwoColumn column receives the 1/0 flag set with it.
-                foundDRow["E53"] = featuresTwoColumn;
-                foundDRow["TwoColumn"] = featuresE53;
+                foundDRow["E53"] = featuresE53;
+                foundDRow["TwoColumn"] = featuresTwoColumn;
                 foundDRow["IsPitcher"] = featuresIsPitcher;
                 foundDRow["CanPitch"] = featuresCanPitch;
                 foundDRow["strResult"] = GetResults();
@@ -411,7 +411,7 @@ namespace RenroBex
                 foundDRow["GHI"] = ghivalue;
                 foundDRow["GPlayed"] = featuresGPlayed;
                 foundDRow["DG"] = featuresDG;
-                foundDRow["PA"] = featuresPitchA;
+                foundDRow["PA"] = featuresPA;
                 foundDRow["OBP"] = featuresOBP;
                 foundDRow["SLG"] = featuresSLG;
                 foundDRow["GS"] = featuresGS;
@@ -624,24 +624,24 @@ namespace RenroBex
                 //
                 // Save the current cursor position
                 //
-                gridPos = dataGridView1.CurrentRow.Index;
+                gridPos = dtGrdVwAdditional.CurrentRow.Index;
 
                 UpdatePlayerCardChanges();
-                dataGridView1.Rows[gridPos].Selected = false;
-                dataGridView1.Rows[gridPos].Selected = true;
-                dataGridView1.Refresh();
+                dtGrdVwAdditional.Rows[gridPos].Selected = false;
+                dtGrdVwAdditional.Rows[gridPos].Selected = true;
+                dtGrdVwAdditional.Refresh();
             }
             else if (rbEditExisting.Checked)
             {
                 //
                 // Save the current cursor position
                 //
-                gridPos = dataGridView2.CurrentRow.Index;
+                gridPos = dtGrdVwExisting.CurrentRow.Index;
 
                 UpdateExistingPlayerCardChanges();
-                dataGridView2.Rows[gridPos].Selected = false;
-                dataGridView2.Rows[gridPos].Selected = true;
-                dataGridView2.Refresh();
+                dtGrdVwExisting.Rows[gridPos].Selected = false;
+                dtGrdVwExisting.Rows[gridPos].Selected = true;
+                dtGrdVwExisting.Refresh();
             }
         }
         #endregion

@@ -521,11 +521,11 @@ namespace RenroBex
             // layout, so change both together.
             if (FNP3Year == 1111)
             {
-                rows = fullVTables.Tables[0].Select(expression);
+                rows = scxTables.Tables[0].Select(expression);
             }
             else
             {
-                rows = fullVTables.Tables[1].Select(expression);
+                rows = scxTables.Tables[1].Select(expression);
             }
 
             if (rows.Length > 0)
@@ -547,11 +547,11 @@ namespace RenroBex
 
                     if (FNP3Year == 1111)
                     {
-                        bigRows = fullVTables.Tables[1].Select(expression);
+                        bigRows = scxTables.Tables[1].Select(expression);
                     }
                     else
                     {
-                        bigRows = fullVTables.Tables[2].Select(expression);
+                        bigRows = scxTables.Tables[2].Select(expression);
                     }
 
                     // With no pitcher row, the ratings keep their defaults but IsPitcher stays
@@ -664,7 +664,7 @@ namespace RenroBex
             DataRow[] rows;
             string expression = "";
 
-            if (fullVTables == null)
+            if (scxTables == null)
             {
                 return;
             }
@@ -673,11 +673,11 @@ namespace RenroBex
 
             if (FNP3Year == 1111)
             {
-                rows = fullVTables.Tables[0].Select(expression);
+                rows = scxTables.Tables[0].Select(expression);
             }
             else
             {
-                rows = fullVTables.Tables[1].Select(expression);
+                rows = scxTables.Tables[1].Select(expression);
             }
 
             if (rows.Length > 0)
@@ -726,11 +726,11 @@ namespace RenroBex
 
                     if (FNP3Year == 1111)
                     {
-                        bigRows = fullVTables.Tables[1].Select(expression);
+                        bigRows = scxTables.Tables[1].Select(expression);
                     }
                     else
                     {
-                        bigRows = fullVTables.Tables[2].Select(expression);
+                        bigRows = scxTables.Tables[2].Select(expression);
                     }
 
                     if (bigRows.Length > 0)
@@ -831,12 +831,12 @@ namespace RenroBex
 
             // The start letter and innings depend on FAPRSpreadsheet, so GetSeasonSpecficData must
             // have run first. Relief values get no such derived fields.
-            NP3BaseStartLetter = new APRules();
+            apRules = new APRules();
 
-            pc.CurrentLetter = NP3BaseStartLetter.StartBaseLetter(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
-            pc.StartCutOffInning = NP3BaseStartLetter.StartCutoffInning(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
-            pc.StartBaseChangeInning = NP3BaseStartLetter.StartBaseChangeInning(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
-            pc.StartAdjustmentInning = NP3BaseStartLetter.StartAdjustmentInning(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
+            pc.CurrentLetter = apRules.StartBaseLetter(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
+            pc.StartCutOffInning = apRules.StartCutoffInning(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
+            pc.StartBaseChangeInning = apRules.StartBaseChangeInning(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
+            pc.StartAdjustmentInning = apRules.StartAdjustmentInning(pc.StartGrade, pc.StartQRating, FAPRSpreadsheet);
 
             pc.ReliefGrade = Int32.Parse(sSplit[2]);
             pc.ReliefQRating = Int32.Parse(sSplit[3]);
@@ -858,15 +858,15 @@ namespace RenroBex
         {
             if (rbEditAdditional.Checked == true)
             {
-                if (dataGridView1.CurrentRow != null)
+                if (dtGrdVwAdditional.CurrentRow != null)
                 {
                     btnSaveEdit.Enabled = true;
-                    Int32 i = dataGridView1.CurrentRow.Index;
+                    Int32 i = dtGrdVwAdditional.CurrentRow.Index;
                     // Clearing and resetting the selection on the current row makes the grid raise
                     // its selection events again, so selection handlers see that row on entering
                     // the mode.
-                    dataGridView1.Rows[i].Selected = false;
-                    dataGridView1.Rows[i].Selected = true;
+                    dtGrdVwAdditional.Rows[i].Selected = false;
+                    dtGrdVwAdditional.Rows[i].Selected = true;
                 }
                 else
                 {
@@ -875,11 +875,11 @@ namespace RenroBex
 
                 // Enable Edit Additional Controls
                 lblSeason.Enabled = true;
-                dataGridView1.Enabled = true;
+                dtGrdVwAdditional.Enabled = true;
 
                 // Disable Edit Existing Controls
                 lblExisting.Enabled = false;
-                dataGridView2.Enabled = false;
+                dtGrdVwExisting.Enabled = false;
 
 
                 lblPlayerID.Visible = false;
@@ -905,12 +905,12 @@ namespace RenroBex
             }
             else if (rbEditExisting.Checked == true)
             {
-                if (dataGridView2.CurrentRow != null)
+                if (dtGrdVwExisting.CurrentRow != null)
                 {
                     btnSaveEdit.Enabled = true;
-                    Int32 i = dataGridView2.CurrentRow.Index;
-                    dataGridView2.Rows[i].Selected = false;
-                    dataGridView2.Rows[i].Selected = true;
+                    Int32 i = dtGrdVwExisting.CurrentRow.Index;
+                    dtGrdVwExisting.Rows[i].Selected = false;
+                    dtGrdVwExisting.Rows[i].Selected = true;
                     // The use-original option is offered only when an existing player row is
                     // current.
                     chkBxUseOriginal.Visible = true;
@@ -922,11 +922,11 @@ namespace RenroBex
 
                 // Disable Edit Additional Controls
                 lblSeason.Enabled = false;
-                dataGridView1.Enabled = false;
+                dtGrdVwAdditional.Enabled = false;
 
                 // Enable Edit Existing Controls
                 lblExisting.Enabled = true;
-                dataGridView2.Enabled = true;
+                dtGrdVwExisting.Enabled = true;
 
 
                 lblPlayerID.Visible = false;
@@ -964,11 +964,11 @@ namespace RenroBex
 
                 // Disable Edit Additional Controls
                 lblSeason.Enabled = false;
-                dataGridView1.Enabled = false;
+                dtGrdVwAdditional.Enabled = false;
 
                 // Disable Edit Existing Controls
                 lblExisting.Enabled = false;
-                dataGridView2.Enabled = false;
+                dtGrdVwExisting.Enabled = false;
 
                 lblPlayerID.Visible = true;
                 txtBxPID.Visible = true;

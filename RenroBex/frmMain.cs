@@ -28,13 +28,13 @@ namespace RenroBex {
         string FDBName;
         string FSCXName = "";
         int FCurrentPlayer;
-        DataSet fullVTables;
+        DataSet scxTables;
 
         int FNP3Year;
         Point dropPointPC = new Point();
         PlayerCardClass pc;
 
-        APRules NP3BaseStartLetter;
+        APRules apRules;
         int FAPRSpreadsheet;
         string strExistingIN = "";
 
@@ -118,10 +118,10 @@ namespace RenroBex {
         private TextBox txtBxInjury;
         private Label lblInjury;
         private GroupBox grpBxPlayerCard;
-        private DataGridView dataGridView1;
+        private DataGridView dtGrdVwAdditional;
         private TextBox txtBxQRateR;
-        private Label label2;
-        private Label label1;
+        private Label lblQRateR;
+        private Label lblGradeR;
         private TextBox txtBxGradeR;
         private Label lblYear;
         private GroupBox grpBxHRRating;
@@ -132,7 +132,7 @@ namespace RenroBex {
         private Label lblDirections;
         private Button btnSaveEdit;
         private Label lblInstructions;
-        private DataGridView dataGridView2;
+        private DataGridView dtGrdVwExisting;
         private Label lblExisting;
         private Label lblPlayerID;
         private TextBox txtBxPID;
@@ -142,8 +142,8 @@ namespace RenroBex {
         private RadioButton rbEditExisting;
         private RadioButton rbAddToExisting;
         private CheckBox chkBxUseOriginal;
-        private DataGridView dataGridView3;
-        private DataGridView dataGridView4;
+        private DataGridView dtGrdVwScxPitchers;
+        private DataGridView dtGrdVwScxPlayers;
         private Button btnDisplayCard;
         private Button btnAddToExisting;
         private TextBox txtBxSLG;
@@ -235,12 +235,12 @@ namespace RenroBex {
             lblExisting.Text = string.Format("{0} (Existing Players Changed - {1})", Path.GetFileNameWithoutExtension(FDBLocation), dtExistingPlayers.Rows.Count);
 
 
-            dataGridView2.DataSource = dtExistingPlayerToDB;
-            dataGridView1.DataSource = dtAddPlayerToDB;
+            dtGrdVwExisting.DataSource = dtExistingPlayerToDB;
+            dtGrdVwAdditional.DataSource = dtAddPlayerToDB;
             // RowCount is read immediately after binding. With no added players, additional
             // editing is disabled and existing editing is chosen when there is something to edit.
-            if (dataGridView1.RowCount == 0) {
-                if (dataGridView2.RowCount > 0) rbEditExisting.Checked = true;
+            if (dtGrdVwAdditional.RowCount == 0) {
+                if (dtGrdVwExisting.RowCount > 0) rbEditExisting.Checked = true;
                 rbEditAdditional.Enabled = false;
             }
 
@@ -248,7 +248,7 @@ namespace RenroBex {
             FormatPlayerDB();
             FormatExistingPlayerDB();
             // With both lists empty, the form starts in add-to-existing mode.
-            if ((dataGridView1.RowCount == 0) && (dataGridView2.RowCount == 0)) {
+            if ((dtGrdVwAdditional.RowCount == 0) && (dtGrdVwExisting.RowCount == 0)) {
                 rbAddToExisting.Checked = true;
             }
         }

@@ -106,7 +106,7 @@ namespace NPIIICard.Tests
             {
                 Add("3");
                 Assert.True(C<RadioButton>("rbEditExisting").Checked);
-                Assert.Equal(1, C<DataGridView>("dataGridView2").RowCount);
+                Assert.Equal(1, C<DataGridView>("dtGrdVwExisting").RowCount);
                 Assert.Equal("Ray", C<TextBox>("txtBxFName").Text);
                 Assert.True(C<RadioButton>("rbTwoColumn").Checked);
                 Assert.Equal("2", C<TextBox>("txtBxP").Text);
@@ -148,7 +148,7 @@ namespace NPIIICard.Tests
             {
                 Add("1");
                 Add("2");
-                Assert.Equal(2, C<DataGridView>("dataGridView2").RowCount);
+                Assert.Equal(2, C<DataGridView>("dtGrdVwExisting").RowCount);
                 Assert.True(C<CheckBox>("chkBxUseOriginal").Visible);
                 Ui.AnswerOk.Add("Remove Edited Card");
                 OnCardForm(() => C<CheckBox>("chkBxUseOriginal").Checked = true, card =>
@@ -157,8 +157,8 @@ namespace NPIIICard.Tests
                     Assert.True(Draw(card, "pbOrignal").Length > 1000);
                     Ui.Find<Button>(card, "btnRemove").PerformClick();
                 });
-                Assert.Equal(1, C<DataGridView>("dataGridView2").RowCount);
-                Assert.Equal(1, C<DataGridView>("dataGridView2")[0, 0].Value);
+                Assert.Equal(1, C<DataGridView>("dtGrdVwExisting").RowCount);
+                Assert.Equal(1, C<DataGridView>("dtGrdVwExisting")[0, 0].Value);
                 Assert.EndsWith("(Existing Players Changed - 1)", C<Label>("lblExisting").Text);
             });
             Assert.Equal(new[] { "Remove Edited Card|Lou Benton (2) will be Changed Back to his Original Card.",

@@ -92,13 +92,13 @@ namespace NPIIICard.Tests
                     Assert.Equal("NPIII_Edit (Existing Players Changed - 0)", Text("lblExisting"));
                     Assert.True(Checked("rbEditAdditional"));
                     Assert.False(C<RadioButton>("rbEditExisting").Enabled);
-                    Assert.Equal("9|10", Column("dataGridView1", "ID"));
-                    Assert.Equal("Lakeview|Pine Ridge", Column("dataGridView1", "Team"));
+                    Assert.Equal("9|10", Column("dtGrdVwAdditional", "ID"));
+                    Assert.Equal("Lakeview|Pine Ridge", Column("dtGrdVwAdditional", "Team"));
                     // The year's ID map and the scrambled positions and results are undone.
-                    Assert.Equal("1|2|3", Column("dataGridView4", "ID"));
-                    Assert.Equal("SS 3, 2B 5|P 1|OF 3, C 4, P 2", Column("dataGridView4", "Positions"));
-                    Assert.Equal("7,12,3 E,25", Column("dataGridView4", "strResult").Substring(0, 11));
-                    Assert.Equal("2", Column("dataGridView3", "ID"));
+                    Assert.Equal("1|2|3", Column("dtGrdVwScxPlayers", "ID"));
+                    Assert.Equal("SS 3, 2B 5|P 1|OF 3, C 4, P 2", Column("dtGrdVwScxPlayers", "Positions"));
+                    Assert.Equal("7,12,3 E,25", Column("dtGrdVwScxPlayers", "strResult").Substring(0, 11));
+                    Assert.Equal("2", Column("dtGrdVwScxPitchers", "ID"));
                     form.Close();
                 });
             Assert.Empty(Ui.Boxes);
@@ -110,9 +110,9 @@ namespace NPIIICard.Tests
             Ui.Query(season, "UPDATE SSISeasonSpecific SET SeasonYear = 1111");
             Open(Ui.MakeScx(1111, "Old.scx"), () =>
             {
-                Assert.Equal("1|2|3", Column("dataGridView4", "ID"));
-                Assert.Equal("SS 3, 2B 5|P 1|OF 3, C 4, P 2", Column("dataGridView4", "Positions"));
-                Assert.Equal("2", Column("dataGridView3", "ID"));
+                Assert.Equal("1|2|3", Column("dtGrdVwScxPlayers", "ID"));
+                Assert.Equal("SS 3, 2B 5|P 1|OF 3, C 4, P 2", Column("dtGrdVwScxPlayers", "Positions"));
+                Assert.Equal("2", Column("dtGrdVwScxPitchers", "ID"));
                 Assert.True(Checked("rbAddToExisting"));
                 Assert.False(C<RadioButton>("rbEditAdditional").Enabled);
                 Assert.False(C<RadioButton>("rbEditExisting").Enabled);
@@ -145,14 +145,14 @@ namespace NPIIICard.Tests
             {
                 Assert.True(Checked("rbEditAdditional"));
                 Check("rbEditExisting");
-                Assert.False(C<DataGridView>("dataGridView1").Enabled);
-                Assert.True(C<DataGridView>("dataGridView2").Enabled);
+                Assert.False(C<DataGridView>("dtGrdVwAdditional").Enabled);
+                Assert.True(C<DataGridView>("dtGrdVwExisting").Enabled);
                 Assert.Equal("Sam", Text("txtBxFName"));
                 Assert.False(C<TextBox>("txtBxFName").Enabled);
                 Assert.True(C<CheckBox>("chkBxUseOriginal").Visible);
 
                 Check("rbAddToExisting");
-                Assert.False(C<DataGridView>("dataGridView2").Enabled);
+                Assert.False(C<DataGridView>("dtGrdVwExisting").Enabled);
                 Assert.True(C<TextBox>("txtBxPID").Visible);
                 Assert.True(C<Button>("btnAddToExisting").Visible);
                 Assert.False(C<Button>("btnSaveEdit").Enabled);
@@ -160,7 +160,7 @@ namespace NPIIICard.Tests
                 Assert.Equal("", Text("txtBxFName"));
 
                 Check("rbEditAdditional");
-                Assert.True(C<DataGridView>("dataGridView1").Enabled);
+                Assert.True(C<DataGridView>("dtGrdVwAdditional").Enabled);
                 Assert.False(C<TextBox>("txtBxPID").Visible);
                 Assert.True(C<Button>("btnSaveEdit").Enabled);
                 Assert.True(Card.Enabled);
@@ -175,14 +175,14 @@ namespace NPIIICard.Tests
             AddCards(season);
             Open(Ui.MakeScx(1987, "Edit.scx"), () =>
             {
-                Select("dataGridView1", 1);
+                Select("dtGrdVwAdditional", 1);
                 Assert.Equal("Player Selected:\nPat Pitch", Text("lblPlayerSelected"));
                 Assert.True(Checked("rbPitcherM"));
                 Assert.Equal("8|XY|W|G|D", string.Join("|", Text("txtBxGrade"), Text("txtBxKRate"), Text("txtBxWRate"), Text("txtBxHRRate"), Text("txtBxDPRate")));
                 Assert.True(Checked("rbTwoColumn"));
                 Assert.Equal("25 E 6", Card[1, 1].Value + " " + Card[2, 1].Value + " " + Card[3, 1].Value);
                 // A DH after a pitcher: the main position is the DH's, not the pitcher's left over.
-                Select("dataGridView1", 0);
+                Select("dtGrdVwAdditional", 0);
                 Assert.Equal("Tom", Text("txtBxFName"));
                 Assert.True(Checked("rbDHM"));
                 Assert.True(Checked("chkBxDH"));
@@ -205,7 +205,7 @@ namespace NPIIICard.Tests
                 Assert.Equal("Lou", Text("txtBxFName"));
                 Assert.Equal("8|2|Y|231.3", string.Join("|", Text("txtBxGrade"), Text("txtBxQRate"), Text("txtBxKRate"), Text("txtBxIP")));
                 // An outfielder who can also pitch, on a two-column card.
-                Select("dataGridView2", 1);
+                Select("dtGrdVwExisting", 1);
                 Assert.Equal("Player Selected:\nRay Castillo", Text("lblPlayerSelected"));
                 Assert.True(Checked("rbOFM"));
                 Assert.True(Checked("chkBxP"));
@@ -223,12 +223,12 @@ namespace NPIIICard.Tests
             AddCards(season);
             string scx = Ui.MakeScx(1987, "Edit.scx");
             Action oneColumn = () => { Check("rbOneColumn"); Click("btnClearPlayerCard"); Click("btnSaveEdit"); };
-            Open(scx, oneColumn, () => Select("dataGridView1", 1), oneColumn);
+            Open(scx, oneColumn, () => Select("dtGrdVwAdditional", 1), oneColumn);
             Ui.Query(season, "UPDATE zzPlayerPRN SET Result = '25' WHERE ID = 10 AND ArrayID = 1");
             Open(scx, () =>
             {
                 Assert.Equal("25|E", Card[1, 1].Value + "|" + Card[2, 1].Value);
-                Select("dataGridView1", 1);
+                Select("dtGrdVwAdditional", 1);
                 Assert.Equal("25|", Card[1, 1].Value + "|" + Card[2, 1].Value);
                 Assert.Equal("9|s", Card[4, 0].Value + "|" + Card[5, 0].Value);
                 Click("btnSaveEdit");
@@ -310,7 +310,7 @@ namespace NPIIICard.Tests
                 Click("btnSaveEdit");
             }, () =>
             {
-                Select("dataGridView1", 1);
+                Select("dtGrdVwAdditional", 1);
                 C<TextBox>("txtBxKRate").Text = "XX";
                 Click("btnSaveEdit");
             });
@@ -322,7 +322,7 @@ namespace NPIIICard.Tests
             Open(scx, () =>
             {
                 Assert.Equal("Tommy|4/6|31", Text("txtBxFName") + "|" + Text("txtBxJumpRating") + "|" + Card[1, 1].Value);
-                Select("dataGridView1", 1);
+                Select("dtGrdVwAdditional", 1);
                 Assert.Equal("XX", Text("txtBxKRate"));
             });
         }
@@ -357,7 +357,7 @@ namespace NPIIICard.Tests
                 Click("btnSaveEdit");
             }, () =>
             {
-                Select("dataGridView1", 1);
+                Select("dtGrdVwAdditional", 1);
                 Check("rbSSM");
                 C<CheckBox>("chkBxSS").Checked = true;
                 C<TextBox>("txtBxSS").Text = "6";
@@ -370,7 +370,7 @@ namespace NPIIICard.Tests
             Open(scx, () =>
             {
                 shown = Checked("rbPitcherM") + "|" + Text("txtBxGrade") + "|" + Text("txtBxKRate");
-                Select("dataGridView1", 1);
+                Select("dtGrdVwAdditional", 1);
                 shown += "|" + Checked("rbSSM") + "|" + Checked("chkBxP");
             });
             Assert.Equal("True|7|X|True|False", shown);
