@@ -355,7 +355,7 @@ namespace RenroBex
                             // Convert.ToInt32 turns true into 1, so 5 + 1 * 2 = 7. Any other QRate
                             // falls through to the table.
                             if (iQRate == 1 && iGrade == 4)
-                                return 5 + (Int32)(Convert.ToInt32(bPre1950) * 2);
+                                return 5 + Convert.ToInt32(bPre1950) * 2;
                         }
 
                         return FReliefBaseChangeBF[iGrade - 1, iQRate];
@@ -514,7 +514,7 @@ namespace RenroBex
                         {
                             // 5 after 1950 and 7 before, matching ReliefBaseChangeBF.
                             if (iQRate == 1 && iGrade == 4)
-                                return 5 + (Int32)(Convert.ToInt32(bPre1950) * 2);
+                                return 5 + Convert.ToInt32(bPre1950) * 2;
                         }
 
                         return FReliefCutoffBF[iGrade - 1, iQRate];

@@ -1,10 +1,6 @@
-using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
-using System.Data.Sql;
-using System.Data.SqlClient;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Xml.Serialization;
 using System.IO;
 using System.Text;
 using System.Data.OleDb;
@@ -276,10 +275,8 @@ namespace RenroBex
                             {
                                 drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
-                                string tempPosBefore = (string)drPlayerStats["Positions"];
-                                drPlayerStats["Positions"] = UnPositions(tempPosBefore);
-                                string tempPRNBefore = (string)drPlayerStats["strResult"];
-                                drPlayerStats["strResult"] = UnPRN(tempPRNBefore);
+                                drPlayerStats["Positions"] = UnPositions((string)drPlayerStats["Positions"]);
+                                drPlayerStats["strResult"] = UnPRN((string)drPlayerStats["strResult"]);
                             }
                         }
                         else if (mod % 3 == 1)
@@ -289,10 +286,8 @@ namespace RenroBex
                             {
                                 drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
-                                string tempPosBefore = (string)drPlayerStats["Positions"];
-                                drPlayerStats["Positions"] = UnPositions(tempPosBefore);
-                                string tempPRNBefore = (string)drPlayerStats["strResult"];
-                                drPlayerStats["strResult"] = UnPRN(tempPRNBefore);
+                                drPlayerStats["Positions"] = UnPositions((string)drPlayerStats["Positions"]);
+                                drPlayerStats["strResult"] = UnPRN((string)drPlayerStats["strResult"]);
                             }
                         }
                         else if (mod % 3 == 2)
@@ -302,10 +297,8 @@ namespace RenroBex
                             {
                                 drPlayerStats["ID"] = idTable[(int)drPlayerStats["ID"]];
 
-                                string tempPosBefore = (string)drPlayerStats["Positions"];
-                                drPlayerStats["Positions"] = UnPositions(tempPosBefore);
-                                string tempPRNBefore = (string)drPlayerStats["strResult"];
-                                drPlayerStats["strResult"] = UnPRN(tempPRNBefore);
+                                drPlayerStats["Positions"] = UnPositions((string)drPlayerStats["Positions"]);
+                                drPlayerStats["strResult"] = UnPRN((string)drPlayerStats["strResult"]);
                             }
                         }
 

@@ -1043,7 +1043,7 @@ namespace RenroBex
                 // read.
                 objDataReader.Read();
 
-                FAPRSpreadsheet = (int)objDataReader.GetInt32(objDataReader.GetOrdinal("APRSpreadsheet"));
+                FAPRSpreadsheet = objDataReader.GetInt32(objDataReader.GetOrdinal("APRSpreadsheet"));
             }
             catch (Exception ex)
             {
@@ -1107,7 +1107,7 @@ namespace RenroBex
 
                     if (FNP3Year == 1988)
                     {
-                        PC.Arm = (int)objDataReader.GetInt32(objDataReader.GetOrdinal("Balks1988"));
+                        PC.Arm = objDataReader.GetInt32(objDataReader.GetOrdinal("Balks1988"));
                     }
                 }
 

@@ -5,10 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Security.Permissions;
 using static RenroBex.EditCardClasses;
-using System.Drawing.Printing;
-using System.Data.SqlClient;
 
 namespace RenroBex {
     public partial class frmMain : Form {

@@ -11,7 +11,7 @@ namespace NPIIICard.Tests
     /// <summary>
     /// The editor on a season and its .scx (players 1-3: 1 a batter, 2 a pitcher, 3 a two-column
     /// outfielder who can pitch): look a player up by ID, add him to the edited set, show his card,
-    /// compare it with the original and go back to it (E8-E11).
+    /// compare it with the original and go back to it.
     /// </summary>
     public class EditorExistingTests
     {
@@ -83,7 +83,7 @@ namespace NPIIICard.Tests
             }
         }
 
-        // ---- E8-E11, one test a job ----
+        // ---- one test a use of existing players ----
 
         [Fact]
         public void LookingUpAnIdShowsTheScxPlayerOrThatHeDoesNotExist()
