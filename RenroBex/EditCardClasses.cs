@@ -1520,7 +1520,7 @@ namespace RenroBex
             private Boolean FOnlyRelief;
             private Int32 FControlRating;
             private Int32 FKRating;
-            private Int32 FYear;
+            private Int32 FSeason;
 
             /// <summary>
             /// Fixed length of 36. The elements start as null, and nothing in this class reads or
@@ -1687,7 +1687,7 @@ namespace RenroBex
                 FPitcherGrade = "";
                 FControlRating = 0;
                 FKRating = 0;
-                FYear = 0;
+                FSeason = 0;
 
                 FSGamesPlayed = 0;
                 FSAtBats = 0;
@@ -2189,18 +2189,15 @@ namespace RenroBex
                 }
             }
 
-            /// <summary>
-            /// Backed by FYear, the only field whose name differs from its property.
-            /// </summary>
             public Int32 Season
             {
                 get
                 {
-                    return FYear;
+                    return FSeason;
                 }
                 set
                 {
-                    FYear = value;
+                    FSeason = value;
                 }
             }
             #endregion

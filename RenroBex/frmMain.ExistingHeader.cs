@@ -238,9 +238,9 @@ namespace RenroBex
                 rbPitcherM.Checked = true;
 
                 // A pitcher entry must look like "P <value>". Without a space, index 1 throws.
-                string[] stfsPitcherSpeed = stfsPositions[0].Split(' ');
+                string[] stfsPitcher = stfsPositions[0].Split(' ');
 
-                txtBxP.Text = stfsPitcherSpeed[1];
+                txtBxP.Text = stfsPitcher[1];
 
             }
             #region Field Check

@@ -528,27 +528,27 @@ namespace RenroBex
             {
                 DataRow[] foundRows = dtPRN.Select($"ID = {FCurrentPlayer}");
                 int i = 0;
-                foreach (DataRow drowCol in dtCard.Rows)
+                foreach (DataRow dr in dtCard.Rows)
                 {
                     // These cells must hold strings. A DBNull cell makes the cast throw
                     // InvalidCastException.
-                    string optSF = (string)drowCol["ECSOne"];
-                    if (optSF.Trim().Equals(""))
-                        optSF = "";
-                    else optSF = $" {optSF}";
-                    string result = $"{drowCol["PRNOne"]}{optSF}";
+                    string sECS = (string)dr["ECSOne"];
+                    if (sECS.Trim().Equals(""))
+                        sECS = "";
+                    else sECS = $" {sECS}";
+                    string result = $"{dr["PRNOne"]}{sECS}";
                     pc.ArrayResult[i] = result;
-                    optSF = (string)drowCol["ECSTwo"];
-                    if (optSF.Trim().Equals(""))
-                        optSF = "";
-                    else optSF = $" {optSF}";
-                    result = $"{drowCol["PRNTwo"]}{optSF}";
+                    sECS = (string)dr["ECSTwo"];
+                    if (sECS.Trim().Equals(""))
+                        sECS = "";
+                    else sECS = $" {sECS}";
+                    result = $"{dr["PRNTwo"]}{sECS}";
                     pc.ArrayResult[i + 12] = result;
-                    optSF = (string)drowCol["ECSThree"];
-                    if (optSF.Trim().Equals(""))
-                        optSF = "";
-                    else optSF = $" {optSF}";
-                    result = $"{drowCol["PRNThree"]}{optSF}";
+                    sECS = (string)dr["ECSThree"];
+                    if (sECS.Trim().Equals(""))
+                        sECS = "";
+                    else sECS = $" {sECS}";
+                    result = $"{dr["PRNThree"]}{sECS}";
                     pc.ArrayResult[i + 24] = result;
                     i++;
                 }
@@ -557,29 +557,29 @@ namespace RenroBex
             {
                 DataRow[] foundRows = dtPRN.Select($"ID = {FCurrentPlayer}");
                 int i = 0;
-                foreach (DataRow drowCol in dtCard.Rows)
+                foreach (DataRow dr in dtCard.Rows)
                 {
-                    string optSF = (string)drowCol["ECSOne"];
-                    if (optSF.Trim().Equals(""))
-                        optSF = "-";
-                    else optSF = $"{optSF}";
-                    string optSFB = (string)drowCol["PRNOneB"];
-                    string result = $"{drowCol["PRNOne"]} {optSF} {optSFB}";
+                    string sECS = (string)dr["ECSOne"];
+                    if (sECS.Trim().Equals(""))
+                        sECS = "-";
+                    else sECS = $"{sECS}";
+                    string sPRNB = (string)dr["PRNOneB"];
+                    string result = $"{dr["PRNOne"]} {sECS} {sPRNB}";
                     pc.ArrayResult[i] = result;
-                    optSF = (string)drowCol["ECSTwo"];
-                    if (optSF.Trim().Equals(""))
-                        optSF = "-";
+                    sECS = (string)dr["ECSTwo"];
+                    if (sECS.Trim().Equals(""))
+                        sECS = "-";
                     else
-                        optSF = $"{optSF}";
-                    optSFB = (string)drowCol["PRNTwoB"];
-                    result = $"{drowCol["PRNTwo"]} {optSF} {optSFB}";
+                        sECS = $"{sECS}";
+                    sPRNB = (string)dr["PRNTwoB"];
+                    result = $"{dr["PRNTwo"]} {sECS} {sPRNB}";
                     pc.ArrayResult[i + 12] = result;
-                    optSF = (string)drowCol["ECSThree"];
-                    if (optSF.Trim().Equals(""))
-                        optSF = "-";
-                    else optSF = $"{optSF}";
-                    optSFB = (string)drowCol["PRNThreeB"];
-                    result = $"{drowCol["PRNThree"]} {optSF} {optSFB}";
+                    sECS = (string)dr["ECSThree"];
+                    if (sECS.Trim().Equals(""))
+                        sECS = "-";
+                    else sECS = $"{sECS}";
+                    sPRNB = (string)dr["PRNThreeB"];
+                    result = $"{dr["PRNThree"]} {sECS} {sPRNB}";
                     pc.ArrayResult[i + 24] = result;
                     i++;
                 }
