@@ -230,12 +230,12 @@ namespace RenroBex
                     // field. The grades shown below still come from PCGameTab.StartGrade and
                     // ReliefGrade, not from these fields.
                     string[] subwords = PCGameTab.CanPitch.Split(':');
-                    int PStarterGames = int.Parse(subwords[0]);
-                    int StartGrade = int.Parse(subwords[1]);
-                    int PReliefGames = int.Parse(subwords[2]);
-                    int ReliefGrade = int.Parse(subwords[3]);
-                    int pKRating = int.Parse(subwords[4]);
-                    int pControlRating = int.Parse(subwords[5]);
+                    int iStartGrade = int.Parse(subwords[0]);
+                    int iStartQRate = int.Parse(subwords[1]);
+                    int iReliefGrade = int.Parse(subwords[2]);
+                    int iReliefQRate = int.Parse(subwords[3]);
+                    int iKRate = int.Parse(subwords[4]);
+                    int iWRate = int.Parse(subwords[5]);
 
                     for (increase = 0; increase < words.Length; increase++)
                     {
@@ -327,18 +327,18 @@ namespace RenroBex
                     string[] strData;
                     strData = PCGameTab.CanPitch.Split(':');
 
-                    // Field 0 is starter games, 1 the starter value, 2 relief games and 3 the
-                    // relief value. The choice here uses the game counts, while the branch above
-                    // uses the grades. Fields 6 and 7 are shown as they stand, without the
+                    // Field 0 is the start grade, 1 the start Q rate, 2 the relief grade and 3 the
+                    // relief Q rate. The choice here uses these grades, while the branch above
+                    // uses the card's own. Fields 6 and 7 are shown as they stand, without the
                     // parentheses added above, so CanPitch needs at least eight fields.
-                    int PStarterGames = int.Parse(strData[0]), PStarter = int.Parse(strData[1]), PReliefGames = int.Parse(strData[2]), PRelief = int.Parse(strData[3]);
+                    int iStartGrade = int.Parse(strData[0]), iStartQRate = int.Parse(strData[1]), iReliefGrade = int.Parse(strData[2]), iReliefQRate = int.Parse(strData[3]);
 
-                    if (PStarterGames > 0 && PReliefGames > 0)
-                        StringStealQrating = string.Format("Q{0}(Q{1}*)", PStarter, PRelief);
-                    else if (PStarterGames > 0 && PReliefGames == 0)
-                        StringStealQrating = string.Format("Q{0}", PStarter);
+                    if (iStartGrade > 0 && iReliefGrade > 0)
+                        StringStealQrating = string.Format("Q{0}(Q{1}*)", iStartQRate, iReliefQRate);
+                    else if (iStartGrade > 0 && iReliefGrade == 0)
+                        StringStealQrating = string.Format("Q{0}", iStartQRate);
                     else
-                        StringStealQrating = string.Format("Q{0}*", PRelief);
+                        StringStealQrating = string.Format("Q{0}*", iReliefQRate);
 
                     StringERRating = strData[6];
                     StringDPRating = strData[7];

@@ -382,12 +382,12 @@ namespace RenroBex
                     // fields throws IndexOutOfRangeException. The rating block further down also
                     // reads fields 6 and 7 as text, so a full record has at least eight fields.
                     string[] sPARatings = PCGameTab.CanPitch.Split(':');
-                    int iStartYear1 = int.Parse(sPARatings[0]);
-                    int iStartRating1 = int.Parse(sPARatings[1]);
-                    int iReliefYear1 = int.Parse(sPARatings[2]);
-                    int iReliefRating1 = int.Parse(sPARatings[3]);
-                    int iStartYear2 = int.Parse(sPARatings[4]);
-                    int iStartRating2 = int.Parse(sPARatings[5]);
+                    int iStartGrade = int.Parse(sPARatings[0]);
+                    int iStartQRate = int.Parse(sPARatings[1]);
+                    int iReliefGrade = int.Parse(sPARatings[2]);
+                    int iReliefQRate = int.Parse(sPARatings[3]);
+                    int iKRate = int.Parse(sPARatings[4]);
+                    int iWRate = int.Parse(sPARatings[5]);
 
                     // In this layout the pitcher entry is not the first token. It is matched by
                     // its leading space, as in " P 4", and its rating is the character at index 3.
@@ -521,25 +521,25 @@ namespace RenroBex
                 }
                 else if (!PCGameTab.CanPitch.Equals(""))
                 {
-                    // Year fields 0 and 2 decide which Q values show: a field above zero selects
+                    // Grade fields 0 and 2 decide which Q values show: a field above zero selects
                     // the matching rating from field 1 or field 3.
                     string[] sPARatings = PCGameTab.CanPitch.Split(':');
-                    int iStartYear1 = int.Parse(sPARatings[0]);
-                    int iStartRating1 = int.Parse(sPARatings[1]);
-                    int iReliefYear1 = int.Parse(sPARatings[2]);
-                    int iReliefRating1 = int.Parse(sPARatings[3]);
+                    int iStartGrade = int.Parse(sPARatings[0]);
+                    int iStartQRate = int.Parse(sPARatings[1]);
+                    int iReliefGrade = int.Parse(sPARatings[2]);
+                    int iReliefQRate = int.Parse(sPARatings[3]);
 
-                    if ((iStartYear1 > 0) && (iReliefYear1 > 0))
+                    if ((iStartGrade > 0) && (iReliefGrade > 0))
                     {
-                        sLineA = string.Format("Q{0}(Q{1}*)", iStartRating1, iReliefRating1);
+                        sLineA = string.Format("Q{0}(Q{1}*)", iStartQRate, iReliefQRate);
                     }
-                    else if ((iStartYear1 > 0) && (iReliefYear1 == 0))
+                    else if ((iStartGrade > 0) && (iReliefGrade == 0))
                     {
-                        sLineA = string.Format("Q{0}", iStartRating1);
+                        sLineA = string.Format("Q{0}", iStartQRate);
                     }
                     else
                     {
-                        sLineA = string.Format("Q{0}*", iReliefRating1);
+                        sLineA = string.Format("Q{0}*", iReliefQRate);
                     }
 
                     // Fields 6 and 7 are shown as raw text, without the parentheses added to
@@ -1812,12 +1812,12 @@ namespace RenroBex
                     // The same CanPitch record rules apply as for the edited card: fields 0 to 5
                     // must be integers, and the rating block reads fields 6 and 7.
                     string[] sPARatings = PCOriginal.CanPitch.Split(':');
-                    int iStartYear1 = int.Parse(sPARatings[0]);
-                    int iStartRating1 = int.Parse(sPARatings[1]);
-                    int iReliefYear1 = int.Parse(sPARatings[2]);
-                    int iReliefRating1 = int.Parse(sPARatings[3]);
-                    int iStartYear2 = int.Parse(sPARatings[4]);
-                    int iStartRating2 = int.Parse(sPARatings[5]);
+                    int iStartGrade = int.Parse(sPARatings[0]);
+                    int iStartQRate = int.Parse(sPARatings[1]);
+                    int iReliefGrade = int.Parse(sPARatings[2]);
+                    int iReliefQRate = int.Parse(sPARatings[3]);
+                    int iKRate = int.Parse(sPARatings[4]);
+                    int iWRate = int.Parse(sPARatings[5]);
 
                     for (int i = 0; i < sPosArray.Length; i++)
                     {
@@ -1934,22 +1934,22 @@ namespace RenroBex
                 else if (!PCOriginal.CanPitch.Equals(""))
                 {
                     string[] sPARatings = PCOriginal.CanPitch.Split(':');
-                    int iStartYear1 = int.Parse(sPARatings[0]);
-                    int iStartRating1 = int.Parse(sPARatings[1]);
-                    int iReliefYear1 = int.Parse(sPARatings[2]);
-                    int iReliefRating1 = int.Parse(sPARatings[3]);
+                    int iStartGrade = int.Parse(sPARatings[0]);
+                    int iStartQRate = int.Parse(sPARatings[1]);
+                    int iReliefGrade = int.Parse(sPARatings[2]);
+                    int iReliefQRate = int.Parse(sPARatings[3]);
 
-                    if ((iStartYear1 > 0) && (iReliefYear1 > 0))
+                    if ((iStartGrade > 0) && (iReliefGrade > 0))
                     {
-                        sLineA = string.Format("Q{0}(Q{1}*)", iStartRating1, iReliefRating1);
+                        sLineA = string.Format("Q{0}(Q{1}*)", iStartQRate, iReliefQRate);
                     }
-                    else if ((iStartYear1 > 0) && (iReliefYear1 == 0))
+                    else if ((iStartGrade > 0) && (iReliefGrade == 0))
                     {
-                        sLineA = string.Format("Q{0}", iStartRating1);
+                        sLineA = string.Format("Q{0}", iStartQRate);
                     }
                     else
                     {
-                        sLineA = string.Format("Q{0}*", iReliefRating1);
+                        sLineA = string.Format("Q{0}*", iReliefQRate);
                     }
 
                     sLineB = sPARatings[6];
