@@ -160,7 +160,7 @@ namespace RenroBex
             {
                 string strPositions = "";
                 string[] words = PCGameTab.FieldPositions.Split(',');
-                string P = "0", Asterisk = "", AP = "", m_olStringPitcherRelief = "";
+                string P = "0", StringKRating = "", StringControl = "", StringGrade = "";
                 bool TooWide = false;
 
                 if (PCGameTab.PGames > 0 && PCGameTab.CanPitch.Equals(""))
@@ -181,26 +181,26 @@ namespace RenroBex
                     }
 
                     if (PCGameTab.StartGrade > 0)
-                        m_olStringPitcherRelief = string.Format("{0}", PCGameTab.StartGrade);
+                        StringGrade = string.Format("{0}", PCGameTab.StartGrade);
                     else
-                        m_olStringPitcherRelief = string.Format("{0}*", PCGameTab.ReliefGrade);
+                        StringGrade = string.Format("{0}*", PCGameTab.ReliefGrade);
 
                     // Both grades are shown only when both are set and differ. A start grade of 7
                     // with relief 5 gives "7(5*)". With relief only it gives "5*", and equal
                     // grades give just "7".
                     if (PCGameTab.StartGrade > 0 && PCGameTab.ReliefGrade > 0 && PCGameTab.StartGrade != PCGameTab.ReliefGrade)
-                        m_olStringPitcherRelief = string.Format("{0}({1}*)", PCGameTab.StartGrade, PCGameTab.ReliefGrade);
+                        StringGrade = string.Format("{0}({1}*)", PCGameTab.StartGrade, PCGameTab.ReliefGrade);
 
                     if (PCGameTab.KRating != 0)
-                        Asterisk = string.Format("({0})", PCGameTab.GetPitcherKRating(PCGameTab));
+                        StringKRating = string.Format("({0})", PCGameTab.GetPitcherKRating(PCGameTab));
 
                     if (PCGameTab.ControlRating != 0)
-                        AP = string.Format("({0})", PCGameTab.GetPitcherControlLetter(PCGameTab.ControlRating));
+                        StringControl = string.Format("({0})", PCGameTab.GetPitcherControlLetter(PCGameTab.ControlRating));
 
                     if (StringSpeed.Equals(""))
-                        strOutput = string.Format("Grade {0} Pitcher ({1}){2}{3} {4}", m_olStringPitcherRelief, P, Asterisk, AP, strPositions);
+                        strOutput = string.Format("Grade {0} Pitcher ({1}){2}{3} {4}", StringGrade, P, StringKRating, StringControl, strPositions);
                     else
-                        strOutput = string.Format("({0}) Grade {1} Pitcher ({2}){3}{4} {5}", StringSpeed, m_olStringPitcherRelief, P, Asterisk, AP, strPositions);
+                        strOutput = string.Format("({0}) Grade {1} Pitcher ({2}){3}{4} {5}", StringSpeed, StringGrade, P, StringKRating, StringControl, strPositions);
 
                     // Each position adds "(x) " with a trailing space. That space is removed so it
                     // is not counted in the width used for centring.
@@ -252,15 +252,15 @@ namespace RenroBex
                     }
 
                     if (PCGameTab.StartGrade > 0)
-                        m_olStringPitcherRelief = string.Format("{0}", PCGameTab.StartGrade);
+                        StringGrade = string.Format("{0}", PCGameTab.StartGrade);
                     else
-                        m_olStringPitcherRelief = string.Format("{0}*", PCGameTab.ReliefGrade);
+                        StringGrade = string.Format("{0}*", PCGameTab.ReliefGrade);
 
                     if (PCGameTab.KRating != 0)
-                        Asterisk = string.Format("({0})", PCGameTab.GetPitcherKRating(PCGameTab));
+                        StringKRating = string.Format("({0})", PCGameTab.GetPitcherKRating(PCGameTab));
 
                     if (PCGameTab.ControlRating != 0)
-                        AP = string.Format("({0})", PCGameTab.GetPitcherControlLetter(PCGameTab.ControlRating));
+                        StringControl = string.Format("({0})", PCGameTab.GetPitcherControlLetter(PCGameTab.ControlRating));
 
                     if (PCGameTab.Speed != 0)
                     {
@@ -269,10 +269,10 @@ namespace RenroBex
                         else
                             StringSpeed = "S";
 
-                        strOutput = string.Format("({0}) {1} ({2} P-{3}){4}{5}", StringSpeed, strPositions, m_olStringPitcherRelief, P, Asterisk, AP);
+                        strOutput = string.Format("({0}) {1} ({2} P-{3}){4}{5}", StringSpeed, strPositions, StringGrade, P, StringKRating, StringControl);
                     }
                     else
-                        strOutput = string.Format("{0} ({1} P-{2}){3}{4}", strPositions, m_olStringPitcherRelief, P, Asterisk, AP);
+                        strOutput = string.Format("{0} ({1} P-{2}){3}{4}", strPositions, StringGrade, P, StringKRating, StringControl);
 
                     if (strOutput.EndsWith(" ")) strOutput = strOutput.Substring(0, strOutput.Length - 1);
 
@@ -298,8 +298,8 @@ namespace RenroBex
             }
 
             // Parse Steal - Player
-            string StringStealQrating = "";
-            string StringERRating = "";
+            string StringQRating = "";
+            string StringHRRating = "";
             string StringDPRating = "";
 
             if (PCGameTab.PGames > 0)
@@ -310,14 +310,14 @@ namespace RenroBex
                 if (PCGameTab.PGames > 0 && PCGameTab.CanPitch.Equals(""))
                 {
                     if (PCGameTab.StartGrade > 0 && PCGameTab.ReliefGrade > 0)
-                        StringStealQrating = string.Format("Q{0}(Q{1}*)", PCGameTab.StartQRating, PCGameTab.ReliefQRating);
+                        StringQRating = string.Format("Q{0}(Q{1}*)", PCGameTab.StartQRating, PCGameTab.ReliefQRating);
                     else if (PCGameTab.StartGrade > 0 && PCGameTab.ReliefGrade == 0)
-                        StringStealQrating = string.Format("Q{0}", PCGameTab.StartQRating);
+                        StringQRating = string.Format("Q{0}", PCGameTab.StartQRating);
                     else
-                        StringStealQrating = string.Format("Q{0}*", PCGameTab.ReliefQRating);
+                        StringQRating = string.Format("Q{0}*", PCGameTab.ReliefQRating);
 
                     if (!PCGameTab.HRRating.Equals(""))
-                        StringERRating = string.Format("({0})", PCGameTab.HRRating);
+                        StringHRRating = string.Format("({0})", PCGameTab.HRRating);
 
                     if (!PCGameTab.DPRating.Equals(""))
                         StringDPRating = string.Format("({0})", PCGameTab.DPRating);
@@ -334,13 +334,13 @@ namespace RenroBex
                     int iStartGrade = int.Parse(strData[0]), iStartQRate = int.Parse(strData[1]), iReliefGrade = int.Parse(strData[2]), iReliefQRate = int.Parse(strData[3]);
 
                     if (iStartGrade > 0 && iReliefGrade > 0)
-                        StringStealQrating = string.Format("Q{0}(Q{1}*)", iStartQRate, iReliefQRate);
+                        StringQRating = string.Format("Q{0}(Q{1}*)", iStartQRate, iReliefQRate);
                     else if (iStartGrade > 0 && iReliefGrade == 0)
-                        StringStealQrating = string.Format("Q{0}", iStartQRate);
+                        StringQRating = string.Format("Q{0}", iStartQRate);
                     else
-                        StringStealQrating = string.Format("Q{0}*", iReliefQRate);
+                        StringQRating = string.Format("Q{0}*", iReliefQRate);
 
-                    StringERRating = strData[6];
+                    StringHRRating = strData[6];
                     StringDPRating = strData[7];
                 }
 
@@ -348,9 +348,9 @@ namespace RenroBex
                 // Only for this FNP3Year is the arm value inserted, as "Bk-", before the steal
                 // text.
                 if (FNP3Year == 1988)
-                    strOutput = string.Format("{0} {1} {2} Bk-{3} {4}", StringStealQrating, StringERRating, StringDPRating, PCGameTab.Arm, PCGameTab.Steal);
+                    strOutput = string.Format("{0} {1} {2} Bk-{3} {4}", StringQRating, StringHRRating, StringDPRating, PCGameTab.Arm, PCGameTab.Steal);
                 else
-                    strOutput = string.Format("{0} {1} {2} {3}", StringStealQrating, StringERRating, StringDPRating, PCGameTab.Steal);
+                    strOutput = string.Format("{0} {1} {2} {3}", StringQRating, StringHRRating, StringDPRating, PCGameTab.Steal);
 
                 stringSize = graphics.MeasureString(strOutput, drawFontPositionSmall);
                 graphics.DrawString(strOutput, drawFontPositionSmall, blackBrush, (400 - (int)stringSize.Width) / 2, 72);
