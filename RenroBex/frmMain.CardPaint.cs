@@ -13,9 +13,9 @@ namespace RenroBex
             // These labels name the 36 two-dice results: first die 1–6, second 1–6. Each column
             // holds 12 in order, so 11–26, 31–46 and 51–66 sit side by side. The result grid below
             // uses the same 24 px row spacing.
-            string[] strBatThrows = new string[12] { "11-", "12-", "13-", "14-", "15-", "16-", "21-", "22-", "23-", "24-", "25-", "26-" };
-            string[] strPA = new string[12] { "31-", "32-", "33-", "34-", "35-", "36-", "41-", "42-", "43-", "44-", "45-", "46-" };
-            string[] strStealError = new string[12] { "51-", "52-", "53-", "54-", "55-", "56-", "61-", "62-", "63-", "64-", "65-", "66-" };
+            string[] sPlayArray = new string[12] { "11-", "12-", "13-", "14-", "15-", "16-", "21-", "22-", "23-", "24-", "25-", "26-" };
+            string[] sPlayArray2 = new string[12] { "31-", "32-", "33-", "34-", "35-", "36-", "41-", "42-", "43-", "44-", "45-", "46-" };
+            string[] sPlayArray3 = new string[12] { "51-", "52-", "53-", "54-", "55-", "56-", "61-", "62-", "63-", "64-", "65-", "66-" };
 
             System.Drawing.Graphics graphics = e.Graphics;
             System.Drawing.SolidBrush blackBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
@@ -34,9 +34,9 @@ namespace RenroBex
             // First List
             for (i = 0; i < 12; i++)
             {
-                graphics.DrawString(strBatThrows[i], drawFontSingle, blackBrush, 14, loc);
-                graphics.DrawString(strPA[i], drawFontSingle, blackBrush, 144, loc);
-                graphics.DrawString(strStealError[i], drawFontSingle, blackBrush, 276, loc);
+                graphics.DrawString(sPlayArray[i], drawFontSingle, blackBrush, 14, loc);
+                graphics.DrawString(sPlayArray2[i], drawFontSingle, blackBrush, 144, loc);
+                graphics.DrawString(sPlayArray3[i], drawFontSingle, blackBrush, 276, loc);
 
                 loc += 24;
             }

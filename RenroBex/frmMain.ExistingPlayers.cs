@@ -583,8 +583,8 @@ namespace RenroBex
                         {
                             strECS = string.Format("{0}", strECS);
                         }
-                        string strBye = (string)row["PRNOneB"];
-                        string strResult = string.Format("{0} {1} {2}", row["PRNOne"], strECS, strBye);
+                        string strPRNB = (string)row["PRNOneB"];
+                        string strResult = string.Format("{0} {1} {2}", row["PRNOne"], strECS, strPRNB);
                         pc.ArrayResult[i] = strResult;
 
                         strECS = (string)row["ECSTwo"];
@@ -596,8 +596,8 @@ namespace RenroBex
                         {
                             strECS = string.Format("{0}", strECS);
                         }
-                        strBye = (string)row["PRNTwoB"];
-                        strResult = string.Format("{0} {1} {2}", row["PRNTwo"], strECS, strBye);
+                        strPRNB = (string)row["PRNTwoB"];
+                        strResult = string.Format("{0} {1} {2}", row["PRNTwo"], strECS, strPRNB);
                         pc.ArrayResult[i + 12] = strResult;
 
                         strECS = (string)row["ECSThree"];
@@ -609,8 +609,8 @@ namespace RenroBex
                         {
                             strECS = string.Format("{0}", strECS);
                         }
-                        strBye = (string)row["PRNThreeB"];
-                        strResult = string.Format("{0} {1} {2}", row["PRNThree"], strECS, strBye);
+                        strPRNB = (string)row["PRNThreeB"];
+                        strResult = string.Format("{0} {1} {2}", row["PRNThree"], strECS, strPRNB);
                         pc.ArrayResult[i + 24] = strResult;
                         i++;
                     }
